@@ -9,6 +9,40 @@ namespace SetMDIForm
 {
     public partial class Frm_Main : Form
     {
+        public string[] Rfile = new string[1023];
+        public static string[] WriteDataBuf;
+        public static string GiFilePathName = "Default.gi";
+        public string SettingFilePathName = "Setting.ini";
+        /// <summary>
+        /// The channel the Chuli methods decode: ReadFile sets it as channelIndex.
+        /// </summary>
+        public int y;
+        private int channelIndex { get => y; set => y = value; }
+        public int Cs = 0;
+        public string OpenFileName;
+        public 信道设置 frm1;
+        public Form frm2;
+        public DTMF frm3;
+        public int win, win1, winform, winform1;
+        /// <summary>
+        /// 0 Chinese, 1 English.
+        /// </summary>
+        public static int shou = 0;
+        public string[,] MessBoxName = { { "确定退出吗？", "退出", "写数据超时" }, { "Exit now?", "Exit", "Write data timed out" } };
+        private System.Timers.Timer aTimer1;
+        public bool GbAtLineMod, GbTestMod;
+        public static string GiDefDataBuf;
+        /// <summary>
+        /// The default block: the ConTestWriteDataTm lines from Rfile[Con1846BegLine] on, the
+        /// radio settings from the range line Rfile[31] to the DTMF data line Rfile[63].
+        /// </summary>
+        public const int Con1846BegLine = 31;
+        public const int ConTestWriteDataTm = 33;
+
+        public Frm_Main()
+        {
+            InitializeComponent();
+        }
         private void SaveIcoFilePro()
         {
             string FILE_NAME = AppDomain.CurrentDomain.BaseDirectory + "logo.ico";
@@ -36,6 +70,7 @@ namespace SetMDIForm
             GiFilePathName = dir + GiFilePathName;
             Class1.GetSettingfFilePro(SettingFilePathName);
             Class1.GetTestDefFilePro(GiFilePathName);
+            ReadFile();
             重新检测端口_Click(sender, e);
             GetCurComNo();
             // Index 0 needs at least one item in the list.
@@ -60,6 +95,36 @@ namespace SetMDIForm
             树视图ToolStripMenuItem.Checked = true;
             信道设置ToolStripMenuItem.Checked = true;
             DTMFToolStripMenuItem.Checked = false;
+        }
+        /// <summary>
+        /// Shows the radio's range, RX and TX in MHz, in the status strip.
+        /// </summary>
+        public void Frequencyrange()
+        {
+            toolStripStatusLabel1.Text = "频率范围 接收:" + DTMF.RXLowerFrequency + "-" + DTMF.RXUpperFrequency + "MHz 发射:" + DTMF.TXLowerFrequency + "-" + DTMF.TXUpperFrequency + "MHz";
+        }
+        private void 重新检测端口_Click(object sender, EventArgs e)
+        {
+            端口选择ToolStripMenuItem.DropDownItems.Clear();
+            foreach (string port in SerialPort.GetPortNames())
+                端口选择ToolStripMenuItem.DropDownItems.Add(port);
+        }
+        /// <summary>
+        /// Takes the settings' port when it is listed, else the first listed; none listed leaves
+        /// the port as it is.
+        /// </summary>
+        private void GetCurComNo()
+        {
+            string[] ports = SerialPort.GetPortNames();
+            if (Array.IndexOf(ports, Class1.SettingComName) >= 0)
+                serialPort1.PortName = Class1.SettingComName;
+            else if (ports.Length > 0)
+                serialPort1.PortName = ports[0];
+        }
+        private void treeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (e.Node.Name == "信道设置") 信道设置ToolStripMenuItem_Click(sender, e);
+            if (e.Node.Name == "DTMF") dTMFToolStripMenuItem_Click(sender, e);
         }
         public void Click_1(object sender, EventArgs e)
         { Close(); }

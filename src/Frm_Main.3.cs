@@ -49,22 +49,17 @@ namespace SetMDIForm
                     {
 
                         //点击打开后清空之前
-                        if (win == 1)
+                        // The 100 slots are reset before each file. falg "1" is the not-in-use
+                        // default, and the bitmap pass below only ever sets slots to "0". The
+                        // reset runs inside the file loop, so with several files only the last
+                        // one's channels stay marked.
+                        for (int k = 0; k < 100; k++)
                         {
-
-                            // The 100 slots are reset before each file only when win is 1. falg
-                            // "1" is the not-in-use default, and the bitmap pass below only ever
-                            // sets slots to "0". When win is not 1, slots marked by an earlier
-                            // import stay marked. The reset runs inside the file loop, so with
-                            // several files only the last one's channels stay marked.
-                            for (int k = 0; k < 100; k++)
-                            {
-                                信道设置.number[k] = null;
-                                信道设置.number1[k] = 0;
-                                信道设置.number2[k] = 0;
-                                信道设置.BZ[k] = 0;
-                                信道设置.falg[k] = "1";
-                            }
+                            信道设置.number[k] = null;
+                            信道设置.number1[k] = 0;
+                            信道设置.number2[k] = 0;
+                            信道设置.BZ[k] = 0;
+                            信道设置.falg[k] = "1";
                         }
 
 
@@ -93,6 +88,8 @@ namespace SetMDIForm
 
                             System.IO.File.Copy(dataNames1, GiFilePathName, true);
                         }
+                        // The steps below patch WriteDataBuf and save it, so it must hold this file.
+                        WriteDataBuf = Class1.ReadFileDataPro(GiFilePathName).Split('\r');
 
 
                         // Encoding.Default is the system's ANSI code page, so the hex text of the

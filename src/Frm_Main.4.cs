@@ -129,6 +129,7 @@ namespace SetMDIForm
                 frm1.WindowState = FormWindowState.Maximized;
                 frm1.Show();
                 win = 1;
+                frm1.FormClosed += delegate { win = 0; };
                 // When shou is 1, the new window's combo values and activation logic run at once,
                 // and the English language strings are applied again to the main form.
                 if (shou == 1)
@@ -164,6 +165,7 @@ namespace SetMDIForm
               frm3.WindowState = FormWindowState.Maximized;
               frm3.Show();
               win1 = 1;
+              frm3.FormClosed += delegate { win1 = 0; };
               if (shou == 1)
               {
                   SetLanguage.SetLang("en-US", this, typeof(Frm_Main));
@@ -329,7 +331,7 @@ namespace SetMDIForm
                         }
                         else
                         {
-                            M = M / 625  - 1;
+                            M = M / 625;
                             co = (int)M;
                         }
 
@@ -344,7 +346,7 @@ namespace SetMDIForm
                         }
                         else
                         {
-                            M = M / 500 - 1;
+                            M = M / 500;
                             p = (int)M;
                         }
                         p = p * 500;
@@ -388,7 +390,7 @@ namespace SetMDIForm
                             }
                             else
                             {
-                                M = p;
+                                M = co;
                                 B1 = (M / 100000).ToString();
                             }
                         }
@@ -475,7 +477,7 @@ namespace SetMDIForm
                         }
                         else
                         {
-                            M = M / 625 - 1;
+                            M = M / 625;
                             co = (int)M;
                         }
 
@@ -488,7 +490,7 @@ namespace SetMDIForm
                         }
                         else
                         {
-                            M = M / 500 - 1;
+                            M = M / 500;
                             p = (int)M;
                         }
                         p = p * 500;
@@ -530,7 +532,7 @@ namespace SetMDIForm
                             }
                             else
                             {
-                                M = p;
+                                M = co;
                                 B1 = (M / 100000).ToString();
                             }
                         }
@@ -1036,5 +1038,55 @@ namespace SetMDIForm
             }
         }
         #endregion
+        /// <summary>
+        /// Decodes row B of channel y: the decode and encode code words into mm slots 4 and 5 as
+        /// comboBox4/5 list indexes. A word that fits nothing reads as OFF and is written back as
+        /// "0000" into line 515 + y * 2, saved only on a change.
+        /// </summary>
+        public void ChuliFile2(string ll)
+        {
+            string content = Class1.ReadFileDataPro(GiFilePathName);
+            WriteDataBuf = content.Split('\r');
+            // k = 0 is the decode word at characters 0 to 3, k = 1 the encode word at 4 to 7.
+            for (int k = 0; k < 2; k++)
+            {
+                string c = ll.Substring(k * 4, 4);
+                int word = int.Parse(Class1.ConvertString(c.Substring(2, 2) + c.Substring(0, 2), 16, 10));
+                int B2 = 0;
+                if (word >= 1 && word <= 50)
+                    B2 = word;
+                else if (word > 0x8000 && Array.IndexOf(信道设置.Digital, word - 0x8000) >= 0)
+                    B2 = 51 + Array.IndexOf(信道设置.Digital, word - 0x8000);
+                信道设置.mm[4 + k + y * 9] = B2;
+                if (WriteDataBuf[515 + y * 2].Substring(7 + k * 4, 4) != 信道设置.CodeWord(B2))
+                {
+                    信道设置.SaveField(515 + y * 2, 7 + k * 4, 信道设置.CodeWord(B2));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Decodes channel y's half of the shared row S (characters 0 to 15 for an even y, 16 to
+        /// 31 for an odd y): byte 2, the optional signalling, into mm slot 7 (0 无, 1 DTMF, any
+        /// other value reads as 0 and is written back into line 714 + y / 2), and byte 6, the
+        /// bandwidth in kHz, into mm slot 8.
+        /// </summary>
+        public void ChuliFile3(string ll)
+        {
+            string content = Class1.ReadFileDataPro(GiFilePathName);
+            WriteDataBuf = content.Split('\r');
+            int h = (y % 2) * 16;
+            string B2 = Class1.ConvertString(ll.Substring(h + 4, 2), 16, 10);
+            if (int.Parse(B2) > 1)
+            {
+                B2 = "0";
+            }
+            信道设置.mm[7 + y * 9] = int.Parse(B2);
+            if (WriteDataBuf[714 + y / 2].Substring(11 + h, 2) != Class1.ConvertString(B2, 10, 16))
+            {
+                信道设置.SaveField(714 + y / 2, 11 + h, Class1.ConvertString(B2, 10, 16));
+            }
+            信道设置.mm[8 + y * 9] = int.Parse(Class1.ConvertString(ll.Substring(h + 12, 2), 16, 10));
+        }
     }
 }

@@ -1555,6 +1555,7 @@ namespace SetMDIForm
                             if (substring2 == "0")
                             {
                                 channelIndex = 69;
+                                信道设置.falg[channelIndex] = "0";
                                 strline = Rfile[649];
                                 substring = strline.Substring(6, 32);
                                 ChuliFile(substring);
@@ -1564,6 +1565,9 @@ namespace SetMDIForm
                                 strline = Rfile[745];
                                 substring = strline.Substring(6, 32);
                                 ChuliFile1(substring);
+                                strline = Rfile[745];
+                                substring = strline.Substring(6, 32);
+                                ChuliFile3(substring);
                             }
                             break;
                         case 1:
@@ -2001,6 +2005,7 @@ namespace SetMDIForm
                             if (substring2 == "0")
                             {
                                 channelIndex = 90;
+                                信道设置.falg[channelIndex] = "0";
                                 strline = Rfile[691];
                                 substring = strline.Substring(6, 32);
                                 ChuliFile(substring);

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SetMDIForm
@@ -24,7 +25,7 @@ namespace SetMDIForm
         public static string[] l = new string[500];
         public static string[] ll = new string[500];
         public static string[] lll = new string[200];
-        public static string[] falg = new string[150];
+        public static string[] falg = Enumerable.Repeat("1", 150).ToArray();
         /// <summary>
         /// Holds each value from 0 to 50 exactly once, so it reorders the analog fields without
         /// dropping or repeating any.
@@ -43,5 +44,25 @@ namespace SetMDIForm
                                     473     ,474    ,476     ,483     ,492};
         public static int Channle = 100;
         public static int Channle1 = 0;
+
+        /// <summary>
+        /// The code word of comboBox4/5 list index i, low byte first: OFF "0000", tone i "0i00",
+        /// DCS 0x8000 + Digital[i - 51].
+        /// </summary>
+        public static string CodeWord(int i)
+        {
+            string word = Class1.Bu0(Class1.ConvertString((i <= 50 ? i : 0x8000 + Digital[i - 51]).ToString(), 10, 16), 4);
+            return word.Substring(2, 2) + word.Substring(0, 2);
+        }
+
+        /// <summary>
+        /// Puts text into Frm_Main.WriteDataBuf[line] from column on and saves the working file.
+        /// </summary>
+        public static void SaveField(int line, int column, string text)
+        {
+            string d = Frm_Main.WriteDataBuf[line];
+            Frm_Main.WriteDataBuf[line] = d.Substring(0, column) + text + d.Substring(column + text.Length);
+            Class1.SaveFileDataPro(Frm_Main.GiFilePathName, Frm_Main.WriteDataBuf);
+        }
     }
 }

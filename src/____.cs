@@ -32,7 +32,8 @@ namespace SetMDIForm
         {
             string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = sFileText.Split('\r');
-
+            Coding();
+            dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
 
             // Every row 0..99 takes the same action. For temp2 outside 0..99 nothing is updated,
             // but the combo box is still hidden.
@@ -348,6 +349,8 @@ namespace SetMDIForm
         {
             string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = sFileText.Split('\r');
+            FMModelType();
+            dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
 
             // Every row 0..99 reapplies the duplex rules through FM. Values outside that range
             // only hide the combo box.
@@ -978,10 +981,10 @@ namespace SetMDIForm
                 // The string is parsed again from the original text, so the truncation above only
                 // affects the on-grid test and not the snapping arithmetic.
                 llll1 = double.Parse(llll) * 100000;
-                // The cast below truncates toward zero, and the result is stepped one unit up or
-                // down from the quotient. Example: "400.0031" scales to 40000310, and 40000310 %
-                // 625 = 310, which is not above 312.5. So hh1 = (int)(64000.496 - 1) = 63999,
-                // which gives 39999375 after the multiply further down.
+                // The cast below truncates toward zero, so above half a step the result is the
+                // step above the value and otherwise the step below it. Example: "400.0031"
+                // scales to 40000310, and 40000310 % 625 = 310, which is not above 312.5. So hh1 =
+                // (int)64000.496 = 64000, which gives 40000000 after the multiply further down.
                 if ((llll1 % 625) > 312.5)
                 {
                     llll1 = llll1 / 625 + 1;
@@ -989,7 +992,7 @@ namespace SetMDIForm
                 }
                 else
                 {
-                    llll1 = llll1 / 625 - 1;
+                    llll1 = llll1 / 625;
                     hh1 = (int)llll1;
                 }
                 llll1 = double.Parse(llll) * 100000;
@@ -1003,7 +1006,7 @@ namespace SetMDIForm
                 }
                 else
                 {
-                    llll1 = llll1 / 500 - 1;
+                    llll1 = llll1 / 500;
                     ll1 = (int)llll1;
                 }
                 // From here on, hh1 and ll1 hold scaled frequencies rather than step counts. Both
@@ -1082,6 +1085,188 @@ namespace SetMDIForm
             // the grid.
             llll = Class1.Bu02(llll, 11);
             dataGridView1.Rows[h].Cells[l].Value = llll;
+        }
+
+        /// <summary>
+        /// The grid row whose cell an editor combo box was opened over.
+        /// </summary>
+        public int temp2;
+
+        public 信道设置()
+        {
+            InitializeComponent();
+            dataGridView1.Rows.Add(100);
+        }
+
+        /// <summary>
+        /// Fills the four editor lists: codes OFF, the 50 CTCSS tones and the DCS codes of Digital
+        /// (octal), the duplex modes and the optional signalling; English when shou is 1.
+        /// </summary>
+        public void Combobox_value(object sender, EventArgs e)
+        {
+            string[] tones = ("67.0,69.3,71.9,74.4,77.0,79.7,82.5,85.4,88.5,91.5,94.8,97.4,100.0,103.5,107.2,110.9,114.8,118.8,123.0,127.3,131.8,136.5,141.3,146.2,151.4," +
+                "156.7,159.8,162.2,165.5,167.9,171.3,173.8,177.3,179.9,183.5,186.2,189.9,192.8,196.6,199.5,203.5,206.5,210.7,218.1,225.7,229.1,233.6,241.8,250.3,254.1").Split(',');
+            string[] codes = new string[1 + tones.Length + Digital.Length];
+            codes[0] = "OFF";
+            tones.CopyTo(codes, 1);
+            for (int i = 0; i < Digital.Length; i++)
+                codes[51 + i] = "D" + Class1.Bu0(Class1.ConvertString(Digital[i].ToString(), 10, 8), 3) + "N";
+            comboBox4.Items.Clear();
+            comboBox4.Items.AddRange(codes);
+            comboBox5.Items.Clear();
+            comboBox5.Items.AddRange(codes);
+            comboBox6.Items.Clear();
+            comboBox6.Items.AddRange(Frm_Main.shou == 1 ? new object[] { "Full duplex", "Half duplex" } : new object[] { "全双工", "半双工" });
+            comboBox8.Items.Clear();
+            comboBox8.Items.AddRange(new object[] { Frm_Main.shou == 1 ? "None" : "无", "DTMF" });
+        }
+
+        /// <summary>
+        /// Shows every row from falg, number and mm; a row not in use shows only its number.
+        /// </summary>
+        public void 信道设置_Activated(object sender, EventArgs e)
+        {
+            string[] spacing = { "12.5", "20", "25" };
+            string[] power = { "低", "中", "高" };
+            for (int i = 0; i < 100; i++)
+            {
+                DataGridViewCellCollection cells = dataGridView1.Rows[i].Cells;
+                cells[0].Value = i + 1;
+                if (falg[i] != "0")
+                {
+                    Channle = i;
+                    Channle1 = i + 1;
+                    Clear();
+                    continue;
+                }
+                cells[1].Value = number[i * 2];
+                cells[2].Value = number[1 + i * 2];
+                cells[3].Value = mm[0 + i * 9];
+                cells[4].Value = mm[1 + i * 9];
+                cells[5].Value = spacing[mm[2 + i * 9]];
+                cells[6].Value = power[mm[3 + i * 9]];
+                cells[7].Value = comboBox4.Items[mm[4 + i * 9]];
+                cells[8].Value = comboBox5.Items[mm[5 + i * 9]];
+                cells[9].Value = mm[6 + i * 9] < comboBox6.Items.Count ? comboBox6.Items[mm[6 + i * 9]] : "";
+                cells[10].Value = comboBox8.Items[mm[7 + i * 9]];
+                cells[11].Value = mm[8 + i * 9];
+            }
+        }
+
+        /// <summary>
+        /// Opens the editor combo box of columns 7 to 10 over the clicked cell of a row in use;
+        /// any click first hides an editor left open.
+        /// </summary>
+        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            ComboBox[] boxes = { comboBox4, comboBox5, comboBox6, comboBox8 };
+            foreach (ComboBox box in boxes)
+                box.Visible = false;
+            if (e.RowIndex < 0 || e.ColumnIndex < 7 || e.ColumnIndex > 10 || falg[e.RowIndex] != "0")
+                return;
+            temp2 = e.RowIndex;
+            ComboBox editor = boxes[e.ColumnIndex - 7];
+            editor.Bounds = dataGridView1.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            editor.Text = dataGridView1.Rows[temp2].Cells[e.ColumnIndex].Value.ToString();
+            editor.Visible = true;
+            editor.Focus();
+        }
+
+        private void comboBox4_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
+            Frm_Main.WriteDataBuf = sFileText.Split('\r');
+            Decoding();
+            dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
+            Encoding();
+            comboBox4.Visible = false;
+        }
+
+        private void comboBox8_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
+            Frm_Main.WriteDataBuf = sFileText.Split('\r');
+            OptionalSigna();
+            dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+            comboBox8.Visible = false;
+        }
+
+        /// <summary>
+        /// Stores comboBox4's choice as channel temp2's decode code word (row B characters 0 to 3).
+        /// </summary>
+        public void Decoding()
+        {
+            SaveField(515 + temp2 * 2, 7, CodeWord(comboBox4.SelectedIndex));
+            mm[4 + temp2 * 9] = comboBox4.SelectedIndex;
+        }
+
+        /// <summary>
+        /// Stores comboBox5's choice as channel temp2's encode code word (row B characters 4 to 7).
+        /// </summary>
+        public void Coding()
+        {
+            SaveField(515 + temp2 * 2, 11, CodeWord(comboBox5.SelectedIndex));
+            mm[5 + temp2 * 9] = comboBox5.SelectedIndex;
+        }
+
+        /// <summary>
+        /// Stores comboBox6's choice in the low three bits of byte 1 of channel temp2's half of the
+        /// shared row S.
+        /// </summary>
+        public void FMModelType()
+        {
+            int column = 9 + temp2 % 2 * 16;
+            string b = Class1.Bu0(Class1.ConvertString(Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(column, 2), 16, 2), 8);
+            b = b.Substring(0, 5) + Class1.Bu0(Class1.ConvertString(comboBox6.SelectedIndex.ToString(), 10, 2), 3);
+            SaveField(714 + temp2 / 2, column, Class1.ConvertString(b, 2, 16));
+            mm[6 + temp2 * 9] = comboBox6.SelectedIndex;
+        }
+
+        /// <summary>
+        /// Stores comboBox8's choice as byte 2 of channel temp2's half of the shared row S.
+        /// </summary>
+        public void OptionalSigna()
+        {
+            SaveField(714 + temp2 / 2, 11 + temp2 % 2 * 16, Class1.ConvertString(comboBox8.SelectedIndex.ToString(), 10, 16));
+            mm[7 + temp2 * 9] = comboBox8.SelectedIndex;
+        }
+
+        /// <summary>
+        /// After an edit of column 1 or 2: an emptied RX cell frees the channel; otherwise xiaoyan
+        /// snaps the value, a free row is put in use with TX = RX, and the RX digits, the TX offset
+        /// and its direction are written to row A (line 514 + row * 2).
+        /// </summary>
+        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex != 1 && e.ColumnIndex != 2)
+                return;
+            int row = e.RowIndex;
+            DataGridViewCellCollection cells = dataGridView1.Rows[row].Cells;
+            string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
+            Frm_Main.WriteDataBuf = sFileText.Split('\r');
+            if (e.ColumnIndex == 1 && Convert.ToString(cells[1].Value) == "")
+            {
+                falg[row] = "1";
+                Channle = row;
+                Channle1 = row + 1;
+                Clear();
+                Falg();
+                return;
+            }
+            xiaoyan(cells[e.ColumnIndex].Value.ToString(), row, e.ColumnIndex);
+            if (falg[row] != "0")
+            {
+                falg[row] = "0";
+                cells[3 - e.ColumnIndex].Value = cells[e.ColumnIndex].Value;
+                Falg();
+            }
+            number[row * 2] = cells[1].Value.ToString();
+            number[1 + row * 2] = cells[2].Value.ToString();
+            double rx = double.Parse(number[row * 2]);
+            double tx = double.Parse(number[1 + row * 2]);
+            string b = Class1.Bu0(Class1.ConvertString(Frm_Main.WriteDataBuf[514 + row * 2].Substring(27, 2), 16, 2), 8);
+            SaveField(514 + row * 2, 7, Class1.Bu0(Math.Round(rx * 10000).ToString(), 8) + Class1.Bu0(Math.Round(Math.Abs(tx - rx) * 10000).ToString(), 8));
+            SaveField(514 + row * 2, 27, Class1.ConvertString(b.Substring(0, 6) + (tx > rx ? "11" : tx < rx ? "10" : "00"), 2, 16));
         }
     }
 }

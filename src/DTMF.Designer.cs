@@ -1,0 +1,286 @@
+namespace SetMDIForm
+{
+    partial class DTMF
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// One label and one read-only control a value, in rows of a two-column table.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.label1 = new System.Windows.Forms.Label();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.textBox7 = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.textBox8 = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.textBox9 = new System.Windows.Forms.TextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.textBox10 = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.textBox11 = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.textBox12 = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.textBox13 = new System.Windows.Forms.TextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.textBox14 = new System.Windows.Forms.TextBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.textBox15 = new System.Windows.Forms.TextBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.textBox16 = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.textBox17 = new System.Windows.Forms.TextBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.textBox18 = new System.Windows.Forms.TextBox();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            //
+            // tableLayoutPanel1
+            //
+            this.tableLayoutPanel1.AutoSize = true;
+            this.tableLayoutPanel1.ColumnCount = 2;
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 12);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.Controls.Add(this.label1, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.textBox1, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.label2, 0, 1);
+            this.tableLayoutPanel1.Controls.Add(this.textBox2, 1, 1);
+            this.tableLayoutPanel1.Controls.Add(this.label3, 0, 2);
+            this.tableLayoutPanel1.Controls.Add(this.textBox3, 1, 2);
+            this.tableLayoutPanel1.Controls.Add(this.label4, 0, 3);
+            this.tableLayoutPanel1.Controls.Add(this.textBox4, 1, 3);
+            this.tableLayoutPanel1.Controls.Add(this.label5, 0, 4);
+            this.tableLayoutPanel1.Controls.Add(this.textBox5, 1, 4);
+            this.tableLayoutPanel1.Controls.Add(this.label6, 0, 5);
+            this.tableLayoutPanel1.Controls.Add(this.textBox6, 1, 5);
+            this.tableLayoutPanel1.Controls.Add(this.label7, 0, 6);
+            this.tableLayoutPanel1.Controls.Add(this.textBox7, 1, 6);
+            this.tableLayoutPanel1.Controls.Add(this.label8, 0, 7);
+            this.tableLayoutPanel1.Controls.Add(this.textBox8, 1, 7);
+            this.tableLayoutPanel1.Controls.Add(this.label9, 0, 8);
+            this.tableLayoutPanel1.Controls.Add(this.checkBox1, 1, 8);
+            this.tableLayoutPanel1.Controls.Add(this.label10, 0, 9);
+            this.tableLayoutPanel1.Controls.Add(this.textBox9, 1, 9);
+            this.tableLayoutPanel1.Controls.Add(this.label11, 0, 10);
+            this.tableLayoutPanel1.Controls.Add(this.textBox10, 1, 10);
+            this.tableLayoutPanel1.Controls.Add(this.label12, 0, 11);
+            this.tableLayoutPanel1.Controls.Add(this.textBox11, 1, 11);
+            this.tableLayoutPanel1.Controls.Add(this.label13, 0, 12);
+            this.tableLayoutPanel1.Controls.Add(this.textBox12, 1, 12);
+            this.tableLayoutPanel1.Controls.Add(this.label14, 0, 13);
+            this.tableLayoutPanel1.Controls.Add(this.textBox13, 1, 13);
+            this.tableLayoutPanel1.Controls.Add(this.label15, 0, 14);
+            this.tableLayoutPanel1.Controls.Add(this.textBox14, 1, 14);
+            this.tableLayoutPanel1.Controls.Add(this.label16, 0, 15);
+            this.tableLayoutPanel1.Controls.Add(this.textBox15, 1, 15);
+            this.tableLayoutPanel1.Controls.Add(this.label17, 0, 16);
+            this.tableLayoutPanel1.Controls.Add(this.textBox16, 1, 16);
+            this.tableLayoutPanel1.Controls.Add(this.label18, 0, 17);
+            this.tableLayoutPanel1.Controls.Add(this.checkBox2, 1, 17);
+            this.tableLayoutPanel1.Controls.Add(this.label19, 0, 18);
+            this.tableLayoutPanel1.Controls.Add(this.textBox17, 1, 18);
+            this.tableLayoutPanel1.Controls.Add(this.label20, 0, 19);
+            this.tableLayoutPanel1.Controls.Add(this.textBox18, 1, 19);
+            this.label1.AutoSize = true;
+            this.label1.Name = "label1";
+            this.label1.Text = "接收频率下限(MHz)";
+            this.textBox1.Name = "textBox1";
+            this.textBox1.ReadOnly = true;
+            this.textBox1.Width = 200;
+            this.label2.AutoSize = true;
+            this.label2.Name = "label2";
+            this.label2.Text = "接收频率上限(MHz)";
+            this.textBox2.Name = "textBox2";
+            this.textBox2.ReadOnly = true;
+            this.textBox2.Width = 200;
+            this.label3.AutoSize = true;
+            this.label3.Name = "label3";
+            this.label3.Text = "发射频率下限(MHz)";
+            this.textBox3.Name = "textBox3";
+            this.textBox3.ReadOnly = true;
+            this.textBox3.Width = 200;
+            this.label4.AutoSize = true;
+            this.label4.Name = "label4";
+            this.label4.Text = "发射频率上限(MHz)";
+            this.textBox4.Name = "textBox4";
+            this.textBox4.ReadOnly = true;
+            this.textBox4.Width = 200;
+            this.label5.AutoSize = true;
+            this.label5.Name = "label5";
+            this.label5.Text = "DTMF数据";
+            this.textBox5.Name = "textBox5";
+            this.textBox5.ReadOnly = true;
+            this.textBox5.Width = 200;
+            this.label6.AutoSize = true;
+            this.label6.Name = "label6";
+            this.label6.Text = "DTMF数据长度";
+            this.textBox6.Name = "textBox6";
+            this.textBox6.ReadOnly = true;
+            this.textBox6.Width = 200;
+            this.label7.AutoSize = true;
+            this.label7.Name = "label7";
+            this.label7.Text = "发送时间";
+            this.textBox7.Name = "textBox7";
+            this.textBox7.ReadOnly = true;
+            this.textBox7.Width = 200;
+            this.label8.AutoSize = true;
+            this.label8.Name = "label8";
+            this.label8.Text = "自动复位时间";
+            this.textBox8.Name = "textBox8";
+            this.textBox8.ReadOnly = true;
+            this.textBox8.Width = 200;
+            this.label9.AutoSize = true;
+            this.label9.Name = "label9";
+            this.label9.Text = "侧音";
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.AutoCheck = false;
+            this.label10.AutoSize = true;
+            this.label10.Name = "label10";
+            this.label10.Text = "第一单音";
+            this.textBox9.Name = "textBox9";
+            this.textBox9.ReadOnly = true;
+            this.textBox9.Width = 200;
+            this.label11.AutoSize = true;
+            this.label11.Name = "label11";
+            this.label11.Text = "第二单音";
+            this.textBox10.Name = "textBox10";
+            this.textBox10.ReadOnly = true;
+            this.textBox10.Width = 200;
+            this.label12.AutoSize = true;
+            this.label12.Name = "label12";
+            this.label12.Text = "第一单音时长";
+            this.textBox11.Name = "textBox11";
+            this.textBox11.ReadOnly = true;
+            this.textBox11.Width = 200;
+            this.label13.AutoSize = true;
+            this.label13.Name = "label13";
+            this.label13.Text = "第二单音时长";
+            this.textBox12.Name = "textBox12";
+            this.textBox12.ReadOnly = true;
+            this.textBox12.Width = 200;
+            this.label14.AutoSize = true;
+            this.label14.Name = "label14";
+            this.label14.Text = "长音时长";
+            this.textBox13.Name = "textBox13";
+            this.textBox13.ReadOnly = true;
+            this.textBox13.Width = 200;
+            this.label15.AutoSize = true;
+            this.label15.Name = "label15";
+            this.label15.Text = "长音";
+            this.textBox14.Name = "textBox14";
+            this.textBox14.ReadOnly = true;
+            this.textBox14.Width = 200;
+            this.label16.AutoSize = true;
+            this.label16.Name = "label16";
+            this.label16.Text = "音间间隔";
+            this.textBox15.Name = "textBox15";
+            this.textBox15.ReadOnly = true;
+            this.textBox15.Width = 200;
+            this.label17.AutoSize = true;
+            this.label17.Name = "label17";
+            this.label17.Text = "自动复位时间2T";
+            this.textBox16.Name = "textBox16";
+            this.textBox16.ReadOnly = true;
+            this.textBox16.Width = 200;
+            this.label18.AutoSize = true;
+            this.label18.Name = "label18";
+            this.label18.Text = "侧音2T";
+            this.checkBox2.Name = "checkBox2";
+            this.checkBox2.AutoCheck = false;
+            this.label19.AutoSize = true;
+            this.label19.Name = "label19";
+            this.label19.Text = "宽带";
+            this.textBox17.Name = "textBox17";
+            this.textBox17.ReadOnly = true;
+            this.textBox17.Width = 200;
+            this.label20.AutoSize = true;
+            this.label20.Name = "label20";
+            this.label20.Text = "静噪";
+            this.textBox18.Name = "textBox18";
+            this.textBox18.ReadOnly = true;
+            this.textBox18.Width = 200;
+            //
+            // DTMF
+            //
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(500, 640);
+            this.Controls.Add(this.tableLayoutPanel1);
+            this.Name = "DTMF";
+            this.Text = "DTMF";
+            this.Activated += new System.EventHandler(this.DTMF_Activated);
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox textBox5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox textBox6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox textBox7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.TextBox textBox8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.TextBox textBox9;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.TextBox textBox10;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.TextBox textBox11;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.TextBox textBox12;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.TextBox textBox13;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.TextBox textBox14;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.TextBox textBox15;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.TextBox textBox16;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.CheckBox checkBox2;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.TextBox textBox17;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.TextBox textBox18;
+    }
+}
