@@ -61,7 +61,6 @@ namespace SetMDIForm
             this.Controls.Add(this.dataGridView1);
             this.Name = "信道设置";
             this.Text = "信道设置";
-            this.Load += new System.EventHandler(this.Combobox_value);
             this.Activated += new System.EventHandler(this.信道设置_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);

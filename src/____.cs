@@ -1082,7 +1082,8 @@ namespace SetMDIForm
             }
 
             // Every path, snapped or not, goes through Bu02 with 11 before the text is stored in
-            // the grid.
+            // the grid; a whole number first gets its point, so "400" becomes "400.0000000".
+            if (!llll.Contains(".")) llll = llll + ".";
             llll = Class1.Bu02(llll, 11);
             dataGridView1.Rows[h].Cells[l].Value = llll;
         }
@@ -1096,6 +1097,8 @@ namespace SetMDIForm
         {
             InitializeComponent();
             dataGridView1.Rows.Add(100);
+            // Under Mono an MDI child is activated before its Load, so the lists are filled here.
+            Combobox_value(this, EventArgs.Empty);
         }
 
         /// <summary>

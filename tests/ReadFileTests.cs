@@ -1,0 +1,52 @@
+using System;
+using Xunit;
+
+namespace SetMDIForm.Tests
+{
+    public class ReadFileTests
+    {
+        static int[] Slots(int y)
+        {
+            int[] slots = new int[9];
+            Array.Copy(信道设置.mm, y * 9, slots, 0, 9);
+            return slots;
+        }
+
+        [Fact]
+        public void ReadFile_decodes_every_channel_in_use_and_its_codes()
+        {
+            Icf.Sample().Load();
+            Assert.Equal(new[] { "0", "0", "1", "0", "0", "0", "0" }, new[] { 信道设置.falg[0], 信道设置.falg[1], 信道设置.falg[2], 信道设置.falg[9], 信道设置.falg[69], 信道设置.falg[90], 信道设置.falg[99] });
+            Assert.Equal(new[] { "439.1250000", "439.1250000", "440.0000000", "445.0000000" }, new[] { 信道设置.number[0], 信道设置.number[1], 信道设置.number[2], 信道设置.number[3] });
+            Assert.Equal(new[] { "450.0000000", "445.0000000", "460.0125000" }, new[] { 信道设置.number[18], 信道设置.number[19], 信道设置.number[198] });
+            Assert.Equal(new[] { 3, 5, 2, 2, 51, 10, 0, 1, 25 }, Slots(0));
+            Assert.Equal(new[] { 10, 1, 0, 1, 5, 133, 1, 0, 12 }, Slots(1));
+            Assert.Equal(new[] { 0, 0, 1, 0, 0, 0, 0, 0, 25 }, Slots(9));
+            Assert.Equal(new[] { 1, 12 }, new[] { 信道设置.mm[7 + 69 * 9], 信道设置.mm[8 + 69 * 9] });
+            Assert.Equal(25, DTMF.Broadband);
+        }
+
+        [Fact]
+        public void A_code_word_or_signalling_that_fits_nothing_reads_as_off_and_is_written_back()
+        {
+            new Icf().Channel(0, "04391250" + new string('0', 24), "12340180" + new string('0', 24), "0000070000001900").Load();
+            Assert.Equal(new[] { 0, 0, 0 }, new[] { 信道设置.mm[4], 信道设置.mm[5], 信道设置.mm[7] });
+            Assert.Equal("00000000", Icf.Saved(512).Substring(0, 8));
+            Assert.Equal("0000000000001900", Icf.Saved(711).Substring(0, 16));
+        }
+
+        [Fact]
+        public void Frequencies_snap_to_the_nearer_step_and_values_on_a_step_stay()
+        {
+            new Icf().Channel(0, "04000023" + new string('0', 24), new string('0', 32), new string('0', 16))
+                .Channel(1, "04391250" + new string('0', 24), new string('0', 32), new string('0', 16)).Load();
+            Assert.Equal("400.0000000", 信道设置.number[0]);
+            Assert.Equal("439.1250000", 信道设置.number[2]);
+            using (信道设置 window = new 信道设置())
+            {
+                window.xiaoyan("400.001", 0, 1);
+                Assert.Equal("400.0000000", Icf.Find<System.Windows.Forms.DataGridView>(window, "dataGridView1").Rows[0].Cells[1].Value);
+            }
+        }
+    }
+}
