@@ -2005,7 +2005,6 @@ namespace SetMDIForm
                             if (substring2 == "0")
                             {
                                 channelIndex = 90;
-                                信道设置.falg[channelIndex] = "0";
                                 strline = Rfile[691];
                                 substring = strline.Substring(6, 32);
                                 ChuliFile(substring);

@@ -39,13 +39,16 @@ namespace SetMDIForm.Tests
         public void Frequencies_snap_to_the_nearer_step_and_values_on_a_step_stay()
         {
             new Icf().Channel(0, "04000023" + new string('0', 24), new string('0', 32), new string('0', 16))
-                .Channel(1, "04391250" + new string('0', 24), new string('0', 32), new string('0', 16)).Load();
-            Assert.Equal("400.0000000", 信道设置.number[0]);
-            Assert.Equal("439.1250000", 信道设置.number[2]);
+                .Channel(1, "04000110" + new string('0', 24), new string('0', 32), new string('0', 16))
+                .Channel(2, "04391250" + new string('0', 24), new string('0', 32), new string('0', 16)).Load();
+            Assert.Equal(new[] { "400.0000000", "400.0100000", "439.1250000" }, new[] { 信道设置.number[0], 信道设置.number[2], 信道设置.number[4] });
             using (信道设置 window = new 信道设置())
             {
-                window.xiaoyan("400.001", 0, 1);
-                Assert.Equal("400.0000000", Icf.Find<System.Windows.Forms.DataGridView>(window, "dataGridView1").Rows[0].Cells[1].Value);
+                window.xiaoyan("400.0023", 0, 1);
+                window.xiaoyan("400.011", 0, 2);
+                window.xiaoyan("400", 1, 1);
+                System.Windows.Forms.DataGridView grid = Icf.Find<System.Windows.Forms.DataGridView>(window, "dataGridView1");
+                Assert.Equal(new object[] { "400.0000000", "400.0100000", "400.0000000" }, new[] { grid.Rows[0].Cells[1].Value, grid.Rows[0].Cells[2].Value, grid.Rows[1].Cells[1].Value });
             }
         }
     }
