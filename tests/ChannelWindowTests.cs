@@ -54,13 +54,6 @@ namespace SetMDIForm.Tests
             return values;
         }
 
-        static int[] Slots(int y, int from, int count)
-        {
-            int[] slots = new int[count];
-            Array.Copy(信道设置.mm, from + y * 9, slots, 0, count);
-            return slots;
-        }
-
         [Fact]
         public void A_dcs_decode_pulls_the_encode_into_its_group_and_sets_full_duplex()
         {
@@ -68,7 +61,7 @@ namespace SetMDIForm.Tests
             Choose(0, 7, "comboBox4", 60);
             Assert.Equal(new object[] { "D065N", "D065N", "全双工", "无" }, Cells(0, 7, 4));
             Icf.Decode();
-            Assert.Equal(new[] { 60, 60, 0, 0 }, Slots(0, 4, 4));
+            Assert.Equal(new[] { 60, 60, 0, 0 }, Icf.Slots(0, 4, 4));
         }
 
         [Fact]
@@ -78,7 +71,7 @@ namespace SetMDIForm.Tests
             Choose(1, 10, "comboBox8", 1);
             Assert.Equal(new object[] { "77.0", "127.3", "半双工", "DTMF" }, Cells(1, 7, 4));
             Icf.Decode();
-            Assert.Equal(new[] { 5, 20, 1, 1 }, Slots(1, 4, 4));
+            Assert.Equal(new[] { 5, 20, 1, 1 }, Icf.Slots(1, 4, 4));
         }
 
         [Fact]
@@ -87,7 +80,7 @@ namespace SetMDIForm.Tests
             Choose(2, 9, "comboBox6", 1);
             Assert.Equal(new object[] { "OFF", "OFF", "半双工" }, Cells(2, 7, 3));
             Icf.Decode();
-            Assert.Equal(new[] { 0, 0, 1 }, Slots(2, 4, 3));
+            Assert.Equal(new[] { 0, 0, 1 }, Icf.Slots(2, 4, 3));
         }
 
         [Fact]

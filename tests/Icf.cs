@@ -116,6 +116,16 @@ namespace SetMDIForm.Tests
             return File.ReadAllText(Frm_Main.GiFilePathName).Split('\r')[row + 3].Substring(7, 32);
         }
 
+        /// <summary>
+        /// count mm slots of channel y from slot from on.
+        /// </summary>
+        public static int[] Slots(int y, int from, int count)
+        {
+            int[] slots = new int[count];
+            Array.Copy(信道设置.mm, from + y * 9, slots, 0, count);
+            return slots;
+        }
+
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];

@@ -1,17 +1,9 @@
-using System;
 using Xunit;
 
 namespace SetMDIForm.Tests
 {
     public class ReadFileTests
     {
-        static int[] Slots(int y)
-        {
-            int[] slots = new int[9];
-            Array.Copy(信道设置.mm, y * 9, slots, 0, 9);
-            return slots;
-        }
-
         [Fact]
         public void ReadFile_decodes_every_channel_in_use_and_its_codes()
         {
@@ -19,9 +11,9 @@ namespace SetMDIForm.Tests
             Assert.Equal(new[] { "0", "0", "1", "0", "0", "0", "0" }, new[] { 信道设置.falg[0], 信道设置.falg[1], 信道设置.falg[2], 信道设置.falg[9], 信道设置.falg[69], 信道设置.falg[90], 信道设置.falg[99] });
             Assert.Equal(new[] { "439.1250000", "439.1250000", "440.0000000", "445.0000000" }, new[] { 信道设置.number[0], 信道设置.number[1], 信道设置.number[2], 信道设置.number[3] });
             Assert.Equal(new[] { "450.0000000", "445.0000000", "460.0125000" }, new[] { 信道设置.number[18], 信道设置.number[19], 信道设置.number[198] });
-            Assert.Equal(new[] { 3, 5, 2, 2, 51, 10, 0, 1, 25 }, Slots(0));
-            Assert.Equal(new[] { 10, 1, 0, 1, 5, 133, 1, 0, 12 }, Slots(1));
-            Assert.Equal(new[] { 0, 0, 1, 0, 0, 0, 0, 0, 25 }, Slots(9));
+            Assert.Equal(new[] { 3, 5, 2, 2, 51, 10, 0, 1, 25 }, Icf.Slots(0, 0, 9));
+            Assert.Equal(new[] { 10, 1, 0, 1, 5, 133, 1, 0, 12 }, Icf.Slots(1, 0, 9));
+            Assert.Equal(new[] { 0, 0, 1, 0, 0, 0, 0, 0, 25 }, Icf.Slots(9, 0, 9));
             Assert.Equal(new[] { 1, 12 }, new[] { 信道设置.mm[7 + 69 * 9], 信道设置.mm[8 + 69 * 9] });
             Assert.Equal(25, DTMF.Broadband);
         }
