@@ -618,7 +618,7 @@ namespace SetMDIForm
                     // unchanged channels cause no file write.
                     if (Class1.Bu0(Class1.ConvertString(data, 10, 2), 2) != d1.Substring(4, 2))
                     {
-                        d1 = d1.Substring(0, 3) + Class1.Bu0(Class1.ConvertString(data, 10, 2), 2) + d1.Substring(5, 3);
+                        d1 = d1.Substring(0, 4) + Class1.Bu0(Class1.ConvertString(data, 10, 2), 2) + d1.Substring(6, 2);
                         d1 = Class1.ConvertString(d1, 2, 16);
                         d1 = WriteDataBuf[514 + y * 2].Substring(0, 25) + d1 + WriteDataBuf[514 + y * 2].Substring(27, 12);
                         WriteDataBuf[514 + y * 2] = d1;

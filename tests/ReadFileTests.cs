@@ -21,8 +21,9 @@ namespace SetMDIForm.Tests
         [Fact]
         public void A_code_word_or_signalling_that_fits_nothing_reads_as_off_and_is_written_back()
         {
-            new Icf().Channel(0, "04391250" + new string('0', 24), "12340180" + new string('0', 24), "0000070000001900").Load();
-            Assert.Equal(new[] { 0, 0, 0 }, new[] { 信道设置.mm[4], 信道设置.mm[5], 信道设置.mm[7] });
+            new Icf().Channel(0, "04391250" + new string('0', 10) + "0C" + new string('0', 12), "12340180" + new string('0', 24), "0000070000001900").Load();
+            Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { 信道设置.mm[2], 信道设置.mm[4], 信道设置.mm[5], 信道设置.mm[7] });
+            Assert.Equal("00", Icf.Saved(511).Substring(18, 2));
             Assert.Equal("00000000", Icf.Saved(512).Substring(0, 8));
             Assert.Equal("0000000000001900", Icf.Saved(711).Substring(0, 16));
         }
