@@ -27,6 +27,10 @@ namespace SetMDIForm
             if (Cs == 0)
             {
                 Cs = 1;
+                // The finally at the end clears Cs even when an import throws, so the next click
+                // can start another import.
+                try
+                {
                 string LanguageTest2 = WriteDataBuf[142];
                 LanguageTest2 = Class1.StrToAscii(WriteDataBuf[142]);
                 
@@ -108,8 +112,7 @@ namespace SetMDIForm
                         // below depends on that offset; for example, Rfile[15] is the nineteenth
                         // line of the file. Rfile needs room for 1023 entries. If the file has
                         // fewer than 1026 lines, ReadLine returns null for the missing ones, and
-                        // the first Substring on such an entry throws NullReferenceException. That
-                        // ends the handler with Cs still set to 1.
+                        // the first Substring on such an entry throws NullReferenceException.
                         for (int i = 0; i < 1023; i++)
                         {
                             Rline = sr.ReadLine();
@@ -2685,7 +2688,9 @@ namespace SetMDIForm
                         }
                         newlength = WriteDataBuf[764];
                         newlength = newlength.Substring(31, 2);
-                        if (newlength != temp)
+                        // The buffer's digits are hex, so the decimal length is re-encoded to hex
+                        // before comparing, as the send time below is.
+                        if (newlength != Class1.ConvertString(temp, 10, 16))
                         {
                             newlength = temp;
                             // The length slot at 31–32 is two characters wide. The value written
@@ -3252,9 +3257,11 @@ namespace SetMDIForm
                     frm3.DTMF_Activated(sender, e);
 
                 }
-                // Reached on the normal path, with or without files, so the next click can start
-                // another import.
-                Cs = 0;
+                }
+                finally
+                {
+                    Cs = 0;
+                }
             }
         }
 

@@ -34,34 +34,42 @@ namespace SetMDIForm
 		 private void 保存ToolStripMenuItem_Click_1(object sender, EventArgs e)
          {
             // Cs works as a busy flag, so a second click while a save is running does nothing. It
-            // is set before the dialog and cleared only after the copy.
+            // is set before the dialog and cleared in the finally after the copy, also when the
+            // copy throws.
             if (Cs == 0)
             {
                 Cs = 1;
-                if (OpenFileName == null)
+                try
                 {
-                    saveFileDialog1.Filter = "*.icf|*.icf";
-                    if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                    if (OpenFileName == null)
                     {
-                        // File.Copy without the overwrite argument throws if the target exists, so
-                        // the target is deleted first. Deleting a missing file does not throw.
-                        File.Delete(saveFileDialog1.FileName);
-                        File.Copy(GiFilePathName, saveFileDialog1.FileName);
-                        // Clears any read-only or other attribute carried over from the working
-                        // file, so the saved copy can be overwritten later.
-                        File.SetAttributes(saveFileDialog1.FileName, FileAttributes.Normal);
+                        saveFileDialog1.Filter = "*.icf|*.icf";
+                        if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                        {
+                            // File.Copy without the overwrite argument throws if the target exists,
+                            // so the target is deleted first. Deleting a missing file does not
+                            // throw.
+                            File.Delete(saveFileDialog1.FileName);
+                            File.Copy(GiFilePathName, saveFileDialog1.FileName);
+                            // Clears any read-only or other attribute carried over from the
+                            // working file, so the saved copy can be overwritten later.
+                            File.SetAttributes(saveFileDialog1.FileName, FileAttributes.Normal);
+                        }
+                    }
+                    else
+                    {
+                        saveFileDialog1.Filter = "*.icf|*.icf";
+                        // Same delete-then-copy order as above, because File.Copy would throw on
+                        // an existing OpenFileName.
+                        File.Delete(OpenFileName);
+                        File.Copy(GiFilePathName, OpenFileName);
                     }
                 }
-                else
+                finally
                 {
-                    saveFileDialog1.Filter = "*.icf|*.icf";
-                    // Same delete-then-copy order as above, because File.Copy would throw on an
-                    // existing OpenFileName.
-                    File.Delete(OpenFileName);
-                    File.Copy(GiFilePathName, OpenFileName);
+                    Cs = 0;
                 }
-                Cs = 0;
-        }
+            }
             
         }
         #endregion
@@ -79,8 +87,8 @@ namespace SetMDIForm
         #region 另存为
 
         /// <summary>
-        /// Runs the same steps as the Save menu. It only prompts for a name when no file is open
-        /// yet.
+        /// Asks for a name every time, also when a file is open, and copies the working file
+        /// there as the Save menu does; the open file is left as it is.
         /// </summary>
         private void toolStripButton3_Click_1(object sender, EventArgs e)
         {
@@ -88,7 +96,7 @@ namespace SetMDIForm
             if (Cs == 0)
             {
                 Cs = 1;
-                if (OpenFileName == null)
+                try
                 {
                     saveFileDialog1.Filter = "*.icf|*.icf";
                     if (saveFileDialog1.ShowDialog() == DialogResult.OK)
@@ -98,14 +106,11 @@ namespace SetMDIForm
                         File.SetAttributes(saveFileDialog1.FileName, FileAttributes.Normal);
                     }
                 }
-                else
+                finally
                 {
-                    saveFileDialog1.Filter = "*.icf|*.icf";
-                    File.Delete(OpenFileName);
-                    File.Copy(GiFilePathName, OpenFileName);
+                    Cs = 0;
                 }
-                Cs = 0;
-        }
+            }
         }
 
         #endregion
@@ -223,7 +228,7 @@ namespace SetMDIForm
 
         /// <summary>
         /// System.Timers.Timer raises Elapsed on a thread-pool thread when no SynchronizingObject
-        /// is set. For that reason, the control reset goes through Invoke.
+        /// is set. For that reason, the window close and the control reset go through Invoke.
         /// </summary>
         private void OnTimedEvent(object source, ElapsedEventArgs e)
         {
@@ -235,7 +240,7 @@ namespace SetMDIForm
             // dismissed.
             aTimer1.Enabled = false;
             MessageBox.Show(MessBoxName[shou, 2]);//写数据超时
-            frm2.Close();
+            this.Invoke(new MethodInvoker(frm2.Close));
             this.Invoke(new EventHandler(CtrLResAllPro));
         }
 
@@ -337,9 +342,8 @@ namespace SetMDIForm
 
                         M = double.Parse(B1) * 100000;
 
-                        // The threshold here is 225, not half of 500, so the 500-step choice is
-                        // biased.
-                        if (M % 500 > 225)
+                        // p becomes the 500-step index just above or below M in the same way.
+                        if (M % 500 > 250)
                         {
                             M = M / 500 + 1;
                             p = (int)M;
@@ -483,7 +487,7 @@ namespace SetMDIForm
 
                         M = double.Parse(B1) * 100000;
 
-                        if (M % 500 > 225)
+                        if (M % 500 > 250)
                         {
                             M = M / 500 + 1;
                             p = (int)M;

@@ -997,9 +997,9 @@ namespace SetMDIForm
                 }
                 llll1 = double.Parse(llll) * 100000;
 
-                // The same steps are done on the 500 grid, using a threshold of 225. For 40000310,
-                // % 500 = 310 > 225, so ll1 = (int)(80000.62 + 1) = 80001, which gives 40000500.
-                if ((llll1 % 500) > 225)
+                // The same steps are done on the 500 grid, using half a step, 250. For 40000310,
+                // % 500 = 310 > 250, so ll1 = (int)(80000.62 + 1) = 80001, which gives 40000500.
+                if ((llll1 % 500) > 250)
                 {
                     llll1 = llll1 / 500 + 1;
                     ll1 = (int)llll1;

@@ -126,6 +126,30 @@ namespace SetMDIForm.Tests
             return slots;
         }
 
+        /// <summary>
+        /// Clicks 打开 and picks path in the open-file dialog, as a user would.
+        /// </summary>
+        public static void Open(Frm_Main main, string path)
+        {
+            OpenFileDialog dialog = (OpenFileDialog)typeof(Frm_Main).GetField("openFileDialog1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            dialog.FileName = path;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                        if (form.Modal && form.AcceptButton != null)
+                        {
+                            timer.Stop();
+                            form.AcceptButton.PerformClick();
+                            return;
+                        }
+                };
+                timer.Start();
+                Find<ToolStrip>(main, "toolStrip1").Items["toolStripButton2"].PerformClick();
+            }
+        }
+
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];

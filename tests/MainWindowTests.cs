@@ -43,6 +43,34 @@ namespace SetMDIForm.Tests
         }
 
         [Fact]
+        public void Open_makes_the_file_the_working_file_and_writes_its_dtmf_length_in_hex()
+        {
+            Frm_Main main = new Icf().Load();
+            string path = new Icf().Set(63, 0, "1234567890").Set(63, 24, "0A").Set(761, 24, "10").Write();
+            Icf.Open(main, path);
+            Assert.Equal(path, main.OpenFileName);
+            Assert.Equal("1234567890", DTMF.Data);
+            Assert.Equal("1234567890" + new string('0', 14) + "0A", Icf.Saved(761).Substring(0, 26));
+        }
+
+        [Fact]
+        public void A_file_that_fails_to_open_or_save_leaves_open_and_save_working()
+        {
+            Frm_Main main = new Icf().Load();
+            string broken = new Icf().Set(711, 12, "ZZ").Write();
+            Assert.ThrowsAny<FormatException>(() => Icf.Open(main, broken));
+            string path = new Icf().Write();
+            Icf.Open(main, path);
+            Assert.Equal(path, main.OpenFileName);
+            ToolStripItem save = ((ToolStripMenuItem)main.MainMenuStrip.Items["文件ToolStripMenuItem"]).DropDownItems["保存ToolStripMenuItem"];
+            main.OpenFileName = Path.Combine(path + ".missing", "a.icf");
+            Assert.ThrowsAny<IOException>(() => save.PerformClick());
+            main.OpenFileName = broken;
+            save.PerformClick();
+            Assert.Equal(File.ReadAllBytes(Frm_Main.GiFilePathName), File.ReadAllBytes(broken));
+        }
+
+        [Fact]
         public void A_closed_child_window_is_no_longer_refreshed_and_opens_again()
         {
             using (Frm_Main main = Icf.Start())
