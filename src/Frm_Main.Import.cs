@@ -39,9 +39,9 @@ namespace SetMDIForm
                 // imports them one after another into the same working file and the same DTMF
                 // fields.
                 openFileDialog1.Multiselect = true;
-                // y selects the channel slot filled by the Chuli calls. Each enabled channel sets
+                // channelIndex selects the channel slot filled by the Chuli calls. Each enabled channel sets
                 // it before its calls, so this value is used only when no bit is "0".
-                y = 0;
+                channelIndex = 0;
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     string strLine4 = string.Empty;
@@ -153,7 +153,7 @@ namespace SetMDIForm
                         // the least significant bit and belongs to the first channel. A "0" bit
                         // means the channel is in use and its lines are read; a "1" bit leaves its
                         // slot as it is. Example: a bitmap byte "FE" becomes "11111110". Only i =
-                        // 7 is "0", so only the first channel of the group (y = 0) is read, and
+                        // 7 is "0", so only the first channel of the group (channelIndex = 0) is read, and
                         // the other seven slots keep falg "1" from the reset above.
                         for (int i = 0; i < 8; i++)
                         {
@@ -167,20 +167,21 @@ namespace SetMDIForm
                                         if (str == "0")
                                         {
                                             // Each channel has two lines of its own: Rfile[511 +
-                                            // 2y] goes to ChuliFile and Rfile[512 + 2y] goes to
-                                            // ChuliFile2. So y = 0 reads 511 and 512, and y = 99
-                                            // reads 709 and 710. ChuliFile1 and ChuliFile3 both
-                                            // take Rfile[711 + y / 2] with integer division, so
-                                            // each pair of channels shares one line: y = 0 and y =
-                                            // 1 both read 711, and y = 98 and y = 99 both read
-                                            // 760. y is a field of the form and is set before the
+                                            // 2 * channelIndex] goes to ChuliFile and Rfile[512 +
+                                            // 2 * channelIndex] goes to ChuliFile2. So channelIndex
+                                            // = 0 reads 511 and 512, and channelIndex = 99 reads 709
+                                            // and 710. ChuliFile1 and ChuliFile3 both take
+                                            // Rfile[711 + channelIndex / 2] with integer division,
+                                            // so each pair of channels shares one line: channels 0
+                                            // and 1 both read 711, and 98 and 99 both read 760.
+                                            // channelIndex is a field of the form and is set before the
                                             // calls; the Chuli methods receive only the 32-digit
                                             // string. Setting falg to "0" marks the slot as in
                                             // use.
-                                            y = 0;//只选用第一个通道
+                                            channelIndex = 0;//只选用第一个通道
 
                                             //判断该通道是否可用
-                                            信道设置.falg[y] = "0";//电台数据
+                                            信道设置.falg[channelIndex] = "0";//电台数据
                                             //通道信息
                                             Rline = Rfile[511];
                                             channelname = Rline.Substring(6, 32);
@@ -202,8 +203,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 1;//只选用第二个通道
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 1;//只选用第二个通道
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[513];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -224,8 +225,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 2;//只选用第3个通道
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 2;//只选用第3个通道
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[515];
                                             channelname = Rline.Substring(6, 32);
@@ -235,7 +236,7 @@ namespace SetMDIForm
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile2(channelname);
                                             // From the third channel on, the shared line moves
-                                            // forward by one every two channels: y = 2 and y = 3
+                                            // forward by one every two channels: channelIndex = 2 and channelIndex = 3
                                             // use 712.
                                             Rline = Rfile[712];
                                             channelname = Rline.Substring(6, 32);
@@ -248,8 +249,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 3;//只选用第四个通道
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 3;//只选用第四个通道
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[517];
                                             channelname = Rline.Substring(6, 32);
@@ -269,8 +270,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 4;//只选用第5个通道
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 4;//只选用第5个通道
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[519];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -290,8 +291,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 5;//只选用第6个通道
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 5;//只选用第6个通道
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[521];
                                             channelname = Rline.Substring(6, 32);
@@ -312,8 +313,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 6;//只选用第7个通道
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 6;//只选用第7个通道
+                                            信道设置.falg[channelIndex] = "0";
 
 
                                             Rline = Rfile[523];
@@ -335,8 +336,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 7;//只选用第8个通道
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 7;//只选用第8个通道
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[525];
                                             channelname = Rline.Substring(6, 32);
@@ -367,9 +368,9 @@ namespace SetMDIForm
 
                         //通道9-16
                         Rline = Rfile[15];
-                        // Digits 2–3 (byte 1) give channels 9–16 (y = 8 to 15). Their own lines
+                        // Digits 2–3 (byte 1) give channels 9–16 (channelIndex = 8 to 15). Their own lines
                         // are 527–542, and their shared lines are 715–718. The bit order is the
-                        // same as for channels 1–8: i = 7 is y = 8 and i = 0 is y = 15.
+                        // same as for channels 1–8: i = 7 is channelIndex = 8 and i = 0 is channelIndex = 15.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(2, 2);
                         temp = Class1.ConvertString(temp, 16, 2);
@@ -386,8 +387,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 8;//只选用第9个通道
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 8;//只选用第9个通道
+                                            信道设置.falg[channelIndex] = "0";
                                             //通道信息
                                             Rline = Rfile[527];
                                             channelname = Rline.Substring(6, 32);
@@ -408,8 +409,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 9;//只选用第10个通道
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 9;//只选用第10个通道
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[529];
                                             channelname = Rline.Substring(6, 32);
@@ -430,8 +431,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 10;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 10;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[531];
                                             channelname = Rline.Substring(6, 32);
@@ -451,8 +452,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 11;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 11;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[533];
                                             channelname = Rline.Substring(6, 32);
@@ -472,8 +473,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 12;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 12;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[535];
                                             channelname = Rline.Substring(6, 32);
@@ -494,8 +495,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 13;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 13;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[537];
                                             channelname = Rline.Substring(6, 32);
@@ -516,8 +517,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 14;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 14;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[539];
                                             channelname = Rline.Substring(6, 32);
@@ -538,8 +539,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 15;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 15;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[541];
                                             channelname = Rline.Substring(6, 32);
@@ -567,7 +568,7 @@ namespace SetMDIForm
 
                         //通道17-24
                         Rline = Rfile[15];
-                        // Digits 4–5 (byte 2) give channels 17–24 (y = 16 to 23). Their own lines
+                        // Digits 4–5 (byte 2) give channels 17–24 (channelIndex = 16 to 23). Their own lines
                         // are 543–558, and their shared lines are 719–722.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(4, 2);
@@ -585,8 +586,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 16;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 16;
+                                            信道设置.falg[channelIndex] = "0";
                                             //通道信息
                                             Rline = Rfile[543];
                                             channelname = Rline.Substring(6, 32);
@@ -607,8 +608,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 17;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 17;
+                                            信道设置.falg[channelIndex] = "0";
 
 
                                             Rline = Rfile[545];
@@ -630,8 +631,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 18;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 18;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[547];
                                             channelname = Rline.Substring(6, 32);
@@ -651,8 +652,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 19;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 19;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[549];
                                             channelname = Rline.Substring(6, 32);
@@ -672,8 +673,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 20;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 20;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[551];
                                             channelname = Rline.Substring(6, 32);
@@ -694,8 +695,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 21;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 21;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[553];
                                             channelname = Rline.Substring(6, 32);
@@ -716,8 +717,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 22;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 22;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[555];
                                             channelname = Rline.Substring(6, 32);
@@ -738,8 +739,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 23;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 23;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[557];
                                             channelname = Rline.Substring(6, 32);
@@ -767,7 +768,7 @@ namespace SetMDIForm
 
                         //通道25-32
                         Rline = Rfile[15];
-                        // Digits 6–7 (byte 3) give channels 25–32 (y = 24 to 31). Their own lines
+                        // Digits 6–7 (byte 3) give channels 25–32 (channelIndex = 24 to 31). Their own lines
                         // are 559–574, and their shared lines are 723–726.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(6, 2);
@@ -785,8 +786,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 24;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 24;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[559];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -806,8 +807,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 25;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 25;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[561];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -827,8 +828,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 26;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 26;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[563];
                                             channelname = Rline.Substring(6, 32);
@@ -848,8 +849,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 27;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 27;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[565];
                                             channelname = Rline.Substring(6, 32);
@@ -869,8 +870,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 28;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 28;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[567];
                                             channelname = Rline.Substring(6, 32);
@@ -891,8 +892,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 29;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 29;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[569];
                                             channelname = Rline.Substring(6, 32);
@@ -913,8 +914,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 30;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 30;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[571];
                                             channelname = Rline.Substring(6, 32);
@@ -935,8 +936,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 31;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 31;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[573];
                                             channelname = Rline.Substring(6, 32);
@@ -964,7 +965,7 @@ namespace SetMDIForm
 
                         //通道33-40
                         Rline = Rfile[15];
-                        // Digits 8–9 (byte 4) give channels 33–40 (y = 32 to 39). Their own lines
+                        // Digits 8–9 (byte 4) give channels 33–40 (channelIndex = 32 to 39). Their own lines
                         // are 575–590, and their shared lines are 727–730.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(8, 2);
@@ -982,8 +983,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 32;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 32;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[575];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1003,8 +1004,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 33;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 33;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[577];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1024,8 +1025,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 34;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 34;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[579];
                                             channelname = Rline.Substring(6, 32);
@@ -1045,8 +1046,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 35;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 35;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[581];
                                             channelname = Rline.Substring(6, 32);
@@ -1066,8 +1067,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 36;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 36;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[583];
                                             channelname = Rline.Substring(6, 32);
@@ -1088,8 +1089,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 37;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 37;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[585];
                                             channelname = Rline.Substring(6, 32);
@@ -1110,8 +1111,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 38;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 38;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[587];
                                             channelname = Rline.Substring(6, 32);
@@ -1132,8 +1133,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 39;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 39;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[589];
                                             channelname = Rline.Substring(6, 32);
@@ -1161,7 +1162,7 @@ namespace SetMDIForm
 
                         //通道41-48
                         Rline = Rfile[15];
-                        // Digits 10–11 (byte 5) give channels 41–48 (y = 40 to 47). Their own
+                        // Digits 10–11 (byte 5) give channels 41–48 (channelIndex = 40 to 47). Their own
                         // lines are 591–606, and their shared lines are 731–734.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(10, 2);
@@ -1179,8 +1180,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 40;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 40;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[591];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1200,8 +1201,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 41;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 41;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[593];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1221,8 +1222,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 42;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 42;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[595];
                                             channelname = Rline.Substring(6, 32);
@@ -1242,8 +1243,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 43;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 43;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[597];
                                             channelname = Rline.Substring(6, 32);
@@ -1263,8 +1264,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 44;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 44;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[599];
                                             channelname = Rline.Substring(6, 32);
@@ -1285,8 +1286,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 45;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 45;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[601];
                                             channelname = Rline.Substring(6, 32);
@@ -1307,8 +1308,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 46;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 46;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[603];
                                             channelname = Rline.Substring(6, 32);
@@ -1329,8 +1330,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 47;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 47;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[605];
                                             channelname = Rline.Substring(6, 32);
@@ -1358,7 +1359,7 @@ namespace SetMDIForm
 
                         //通道49-56
                         Rline = Rfile[15];
-                        // Digits 12–13 (byte 6) give channels 49–56 (y = 48 to 55). Their own
+                        // Digits 12–13 (byte 6) give channels 49–56 (channelIndex = 48 to 55). Their own
                         // lines are 607–622, and their shared lines are 735–738.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(12, 2);
@@ -1376,8 +1377,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 48;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 48;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[607];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1397,8 +1398,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 49;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 49;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[609];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1418,8 +1419,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 50;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 50;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[611];
                                             channelname = Rline.Substring(6, 32);
@@ -1439,8 +1440,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 51;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 51;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[613];
                                             channelname = Rline.Substring(6, 32);
@@ -1460,8 +1461,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 52;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 52;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[615];
                                             channelname = Rline.Substring(6, 32);
@@ -1482,8 +1483,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 53;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 53;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[617];
                                             channelname = Rline.Substring(6, 32);
@@ -1504,8 +1505,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 54;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 54;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[619];
                                             channelname = Rline.Substring(6, 32);
@@ -1526,8 +1527,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 55;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 55;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[621];
                                             channelname = Rline.Substring(6, 32);
@@ -1555,7 +1556,7 @@ namespace SetMDIForm
 
                         //通道57-64
                         Rline = Rfile[15];
-                        // Digits 14–15 (byte 7) give channels 57–64 (y = 56 to 63). Their own
+                        // Digits 14–15 (byte 7) give channels 57–64 (channelIndex = 56 to 63). Their own
                         // lines are 623–638, and their shared lines are 739–742.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(14, 2);
@@ -1573,8 +1574,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 56;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 56;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[623];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1594,8 +1595,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 57;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 57;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[625];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1615,8 +1616,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 58;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 58;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[627];
                                             channelname = Rline.Substring(6, 32);
@@ -1636,8 +1637,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 59;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 59;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[629];
                                             channelname = Rline.Substring(6, 32);
@@ -1657,8 +1658,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 60;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 60;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[631];
                                             channelname = Rline.Substring(6, 32);
@@ -1679,8 +1680,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 61;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 61;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[633];
                                             channelname = Rline.Substring(6, 32);
@@ -1701,8 +1702,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 62;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 62;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[635];
                                             channelname = Rline.Substring(6, 32);
@@ -1723,8 +1724,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 63;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 63;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[637];
                                             channelname = Rline.Substring(6, 32);
@@ -1752,7 +1753,7 @@ namespace SetMDIForm
 
                         //通道65-72
                         Rline = Rfile[15];
-                        // Digits 16–17 (byte 8) give channels 65–72 (y = 64 to 71). Their own
+                        // Digits 16–17 (byte 8) give channels 65–72 (channelIndex = 64 to 71). Their own
                         // lines are 639–654, and their shared lines are 743–746.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(16, 2);
@@ -1770,8 +1771,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 64;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 64;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[639];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1791,8 +1792,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 65;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 65;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[641];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1812,8 +1813,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 66;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 66;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[643];
                                             channelname = Rline.Substring(6, 32);
@@ -1833,8 +1834,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 67;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 67;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[645];
                                             channelname = Rline.Substring(6, 32);
@@ -1854,8 +1855,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 68;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 68;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[647];
                                             channelname = Rline.Substring(6, 32);
@@ -1876,8 +1877,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 69;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 69;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[649];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1897,8 +1898,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 70;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 70;
+                                            信道设置.falg[channelIndex] = "0";
 
 
                                             Rline = Rfile[651];
@@ -1920,8 +1921,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 71;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 71;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[653];
                                             channelname = Rline.Substring(6, 32);
@@ -1949,7 +1950,7 @@ namespace SetMDIForm
 
                         //通道73-80
                         Rline = Rfile[15];
-                        // Digits 18–19 (byte 9) give channels 73–80 (y = 72 to 79). Their own
+                        // Digits 18–19 (byte 9) give channels 73–80 (channelIndex = 72 to 79). Their own
                         // lines are 655–670, and their shared lines are 747–750.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(18, 2);
@@ -1967,8 +1968,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 72;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 72;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[655];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -1988,8 +1989,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 73;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 73;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[657];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -2009,8 +2010,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 74;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 74;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[659];
                                             channelname = Rline.Substring(6, 32);
@@ -2030,8 +2031,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 75;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 75;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[661];
                                             channelname = Rline.Substring(6, 32);
@@ -2051,8 +2052,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 76;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 76;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[663];
                                             channelname = Rline.Substring(6, 32);
@@ -2073,8 +2074,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 77;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 77;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[665];
                                             channelname = Rline.Substring(6, 32);
@@ -2095,8 +2096,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 78;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 78;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[667];
                                             channelname = Rline.Substring(6, 32);
@@ -2117,8 +2118,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 79;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 79;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[669];
                                             channelname = Rline.Substring(6, 32);
@@ -2146,7 +2147,7 @@ namespace SetMDIForm
 
                         //通道81-88
                         Rline = Rfile[15];
-                        // Digits 20–21 (byte 10) give channels 81–88 (y = 80 to 87). Their own
+                        // Digits 20–21 (byte 10) give channels 81–88 (channelIndex = 80 to 87). Their own
                         // lines are 671–686, and their shared lines are 751–754.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(20, 2);
@@ -2164,8 +2165,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 80;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 80;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[671];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -2185,8 +2186,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 81;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 81;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[673];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -2206,8 +2207,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 82;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 82;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[675];
                                             channelname = Rline.Substring(6, 32);
@@ -2227,8 +2228,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 83;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 83;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[677];
                                             channelname = Rline.Substring(6, 32);
@@ -2248,8 +2249,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 84;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 84;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[679];
                                             channelname = Rline.Substring(6, 32);
@@ -2270,8 +2271,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 85;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 85;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[681];
                                             channelname = Rline.Substring(6, 32);
@@ -2292,8 +2293,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 86;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 86;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[683];
                                             channelname = Rline.Substring(6, 32);
@@ -2314,8 +2315,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 87;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 87;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[685];
                                             channelname = Rline.Substring(6, 32);
@@ -2343,7 +2344,7 @@ namespace SetMDIForm
 
                         //通道89-96
                         Rline = Rfile[15];
-                        // Digits 22–23 (byte 11) give channels 89–96 (y = 88 to 95). Their own
+                        // Digits 22–23 (byte 11) give channels 89–96 (channelIndex = 88 to 95). Their own
                         // lines are 687–702, and their shared lines are 755–758.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(22, 2);
@@ -2361,8 +2362,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 88;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 88;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[687];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -2382,8 +2383,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 89;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 89;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[689];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -2403,8 +2404,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 90;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 90;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[691];
                                             channelname = Rline.Substring(6, 32);
@@ -2424,8 +2425,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 91;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 91;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[693];
                                             channelname = Rline.Substring(6, 32);
@@ -2445,8 +2446,8 @@ namespace SetMDIForm
                                     case 3:
                                         if (str == "0")
                                         {
-                                            y = 92;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 92;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[695];
                                             channelname = Rline.Substring(6, 32);
@@ -2467,8 +2468,8 @@ namespace SetMDIForm
                                     case 2:
                                         if (str == "0")
                                         {
-                                            y = 93;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 93;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[697];
                                             channelname = Rline.Substring(6, 32);
@@ -2489,8 +2490,8 @@ namespace SetMDIForm
                                     case 1:
                                         if (str == "0")
                                         {
-                                            y = 94;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 94;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[699];
                                             channelname = Rline.Substring(6, 32);
@@ -2511,8 +2512,8 @@ namespace SetMDIForm
                                     case 0:
                                         if (str == "0")
                                         {
-                                            y = 95;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 95;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[701];
                                             channelname = Rline.Substring(6, 32);
@@ -2541,9 +2542,9 @@ namespace SetMDIForm
                         //通道97-104
                         Rline = Rfile[15];
                         // Digits 24–25 (byte 12) give channels 97–104, but only cases 7 to 4
-                        // exist, which are y = 96 to 99. Bits i = 0 to 3 would be channels
+                        // exist, which are channelIndex = 96 to 99. Bits i = 0 to 3 would be channels
                         // 101–104; they have no case, so whatever their value they are ignored.
-                        // The slots therefore stop at y = 99, the last of the 100 cleared at the
+                        // The slots therefore stop at channelIndex = 99, the last of the 100 cleared at the
                         // top. The lines used are 703–710, and the shared lines are 759–760.
                         channelname = Rline.Substring(6, 32);
                         temp = channelname.Substring(24, 2);
@@ -2561,8 +2562,8 @@ namespace SetMDIForm
                                     case 7:
                                         if (str == "0")
                                         {
-                                            y = 96;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 96;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[703];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -2582,8 +2583,8 @@ namespace SetMDIForm
                                     case 6:
                                         if (str == "0")
                                         {
-                                            y = 97;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 97;
+                                            信道设置.falg[channelIndex] = "0";
                                             Rline = Rfile[705];
                                             channelname = Rline.Substring(6, 32);
                                             ChuliFile(channelname);
@@ -2603,8 +2604,8 @@ namespace SetMDIForm
                                     case 5:
                                         if (str == "0")
                                         {
-                                            y = 98;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 98;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[707];
                                             channelname = Rline.Substring(6, 32);
@@ -2624,8 +2625,8 @@ namespace SetMDIForm
                                     case 4:
                                         if (str == "0")
                                         {
-                                            y = 99;
-                                            信道设置.falg[y] = "0";
+                                            channelIndex = 99;
+                                            信道设置.falg[channelIndex] = "0";
 
                                             Rline = Rfile[709];
                                             channelname = Rline.Substring(6, 32);

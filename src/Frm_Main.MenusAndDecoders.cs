@@ -282,8 +282,8 @@ namespace SetMDIForm
         }
         #endregion
         /// <summary>
-        /// Decodes one channel record ll for channel index y. It fills the 信道设置 arrays and patches
-        /// the matching bits in lines 514 + y * 2 and 714 + y / 2 of the working file, saving after
+        /// Decodes one channel record ll for channel index channelIndex. It fills the 信道设置 arrays and patches
+        /// the matching bits in lines 514 + channelIndex * 2 and 714 + channelIndex / 2 of the working file, saving after
         /// each change.
         /// </summary>
         public void ChuliFile(string ll)
@@ -302,7 +302,7 @@ namespace SetMDIForm
             bool flag1 = false;
             double BB2;
             int BB3 = 1;
-            信道设置.falg[y] = "0";
+            信道设置.falg[channelIndex] = "0";
             #region 信道记忆频道设置
             // Only steps 1, 2 and 5 to 8 do work. Steps 3, 4 and 9 are empty, and 10 is never
             // reached because the loop stops at 9.
@@ -434,12 +434,12 @@ namespace SetMDIForm
                     {
                         B1 = B1 + ".0000000";
                     }
-                    // Even slots y * 2 hold the step-1 frequency, and odd slots 1 + y * 2 hold the
+                    // Even slots channelIndex * 2 hold the step-1 frequency, and odd slots 1 + channelIndex * 2 hold the
                     // step-2 frequency. number2 records which step filled the slot.
-                    信道设置.number[y * 2] = B1;
-                    信道设置.number1[y * 2] = y;
-                    信道设置.number2[y * 2] = 1;
-                    信道设置.BZ[y] = 1;
+                    信道设置.number[channelIndex * 2] = B1;
+                    信道设置.number1[channelIndex * 2] = channelIndex;
+                    信道设置.number2[channelIndex * 2] = 1;
+                    信道设置.BZ[channelIndex] = 1;
                 }
 
                 if (i == 2)
@@ -571,10 +571,10 @@ namespace SetMDIForm
                     {
                         B1 = B1 + ".0000000";
                     }
-                    信道设置.number1[1 + y * 2] = y;
-                    信道设置.number2[1 + y * 2] = 2;
-                    信道设置.number[1 + y * 2] = B1;
-                    信道设置.BZ[y] = 1;
+                    信道设置.number1[1 + channelIndex * 2] = channelIndex;
+                    信道设置.number2[1 + channelIndex * 2] = 2;
+                    信道设置.number[1 + channelIndex * 2] = B1;
+                    信道设置.BZ[channelIndex] = 1;
                 }
                 //信道方式
                 if (i == 3)
@@ -598,12 +598,12 @@ namespace SetMDIForm
                     data = Class1.ConvertString(data, 2, 10);
                     if (int.Parse(data) < 3)
                     {
-                        信道设置.mm[2 + y * 9] = int.Parse(data);
+                        信道设置.mm[2 + channelIndex * 9] = int.Parse(data);
                     }
                     else
                     {
                         data = "0";
-                        信道设置.mm[2 + y * 9] = int.Parse(data);
+                        信道设置.mm[2 + channelIndex * 9] = int.Parse(data);
                     }
                     string d1 = null;
                     // The file is read again here because earlier steps may have saved it, and
@@ -611,10 +611,10 @@ namespace SetMDIForm
                     content = Class1.ReadFileDataPro(GiFilePathName);
                     string Info1 = content;
                     WriteDataBuf = Info1.Split('\r');
-                    // Each channel's line 514 + y * 2 holds this field in the two hex characters
+                    // Each channel's line 514 + channelIndex * 2 holds this field in the two hex characters
                     // at column 25. The rest of the line is kept around it, which assumes a line
                     // length of 39.
-                    d1 = WriteDataBuf[514 + y * 2];
+                    d1 = WriteDataBuf[514 + channelIndex * 2];
                     d1 = d1.Substring(25, 2);
                     d1 = Class1.ConvertString(d1, 16, 2);
                     d1 = Class1.Bu0(d1, 8);
@@ -624,16 +624,16 @@ namespace SetMDIForm
                     {
                         d1 = d1.Substring(0, 4) + Class1.Bu0(Class1.ConvertString(data, 10, 2), 2) + d1.Substring(6, 2);
                         d1 = Class1.ConvertString(d1, 2, 16);
-                        d1 = WriteDataBuf[514 + y * 2].Substring(0, 25) + d1 + WriteDataBuf[514 + y * 2].Substring(27, 12);
-                        WriteDataBuf[514 + y * 2] = d1;
+                        d1 = WriteDataBuf[514 + channelIndex * 2].Substring(0, 25) + d1 + WriteDataBuf[514 + channelIndex * 2].Substring(27, 12);
+                        WriteDataBuf[514 + channelIndex * 2] = d1;
                         Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                     }
 
-                    // Line 714 + y / 2 is shared by two channels. An even y uses the byte at
-                    // column 9, and an odd y uses the byte at column 25.
-                    if (y % 2 == 0)
+                    // Line 714 + channelIndex / 2 is shared by two channels. An even channelIndex uses the byte at
+                    // column 9, and an odd channelIndex uses the byte at column 25.
+                    if (channelIndex % 2 == 0)
                     {
-                        d = WriteDataBuf[714 + y / 2];
+                        d = WriteDataBuf[714 + channelIndex / 2];
                         d = d.Substring(9, 2);
                         d = Class1.ConvertString(d, 16, 2);
                         d = Class1.Bu0(d, 8);
@@ -643,20 +643,20 @@ namespace SetMDIForm
                         {
                             string s;
                             s = data;
-                            d = WriteDataBuf[714 + y / 2].Substring(9, 2);
+                            d = WriteDataBuf[714 + channelIndex / 2].Substring(9, 2);
                             d = Class1.ConvertString(d, 16, 2);
                             d = Class1.Bu0(d, 8);
                             d = d.Substring(0, 3) + Class1.Bu0(Class1.ConvertString(s, 10, 2).ToString(), 2) + d.Substring(5, 3);
                             d = Class1.ConvertString(d, 2, 16);
-                            d = WriteDataBuf[714 + y / 2].Substring(0, 9) + d + WriteDataBuf[714 + y / 2].Substring(11, 28);
-                            WriteDataBuf[714 + y / 2] = d;
+                            d = WriteDataBuf[714 + channelIndex / 2].Substring(0, 9) + d + WriteDataBuf[714 + channelIndex / 2].Substring(11, 28);
+                            WriteDataBuf[714 + channelIndex / 2] = d;
                             Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                         }
 
                     }
-                    if (y % 2 == 1)
+                    if (channelIndex % 2 == 1)
                     {
-                        d = WriteDataBuf[714 + y / 2];
+                        d = WriteDataBuf[714 + channelIndex / 2];
                         d = d.Substring(25, 2);
                         d = Class1.ConvertString(d, 16, 2);
                         d = Class1.Bu0(d, 8);
@@ -666,13 +666,13 @@ namespace SetMDIForm
                         {
                             string s;
                             s = data;
-                            d = WriteDataBuf[714 + y / 2].Substring(25, 2);
+                            d = WriteDataBuf[714 + channelIndex / 2].Substring(25, 2);
                             d = Class1.ConvertString(d, 16, 2);
                             d = Class1.Bu0(d, 8);
                             d = d.Substring(0, 3) + Class1.Bu0(Class1.ConvertString(s, 10, 2).ToString(), 2) + d.Substring(5, 3);
                             d = Class1.ConvertString(d, 2, 16);
-                            d = WriteDataBuf[714 + y / 2].Substring(0, 25) + d + WriteDataBuf[714 + y / 2].Substring(27, 12);
-                            WriteDataBuf[714 + y / 2] = d;
+                            d = WriteDataBuf[714 + channelIndex / 2].Substring(0, 25) + d + WriteDataBuf[714 + channelIndex / 2].Substring(27, 12);
+                            WriteDataBuf[714 + channelIndex / 2] = d;
                             Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                         }
                     }
@@ -683,8 +683,8 @@ namespace SetMDIForm
                     string c;
                     string d = null;
                     // Same decoding as step 5, but from the byte at character 20, stored in mm
-                    // slot 3. It touches column 27 of line 514 + y * 2, and bits 1 and 2 of the
-                    // shared byte in line 714 + y / 2.
+                    // slot 3. It touches column 27 of line 514 + channelIndex * 2, and bits 1 and 2 of the
+                    // shared byte in line 714 + channelIndex / 2.
                     c = ll.Substring(20, 2);
                     data = Class1.ConvertString(c, 16, 2);
                     data = Class1.Bu0(data, 8);
@@ -692,18 +692,18 @@ namespace SetMDIForm
                     data = Class1.ConvertString(data, 2, 10);
                     if (int.Parse(data) < 3)
                     {
-                        信道设置.mm[3 + y * 9] = int.Parse(data);
+                        信道设置.mm[3 + channelIndex * 9] = int.Parse(data);
                     }
                     else
                     {
                         data = "0";
-                        信道设置.mm[3 + y * 9] = int.Parse(data);
+                        信道设置.mm[3 + channelIndex * 9] = int.Parse(data);
                     }
                     string d1 = null;
                     content = Class1.ReadFileDataPro(GiFilePathName);
                     string Info1 = content;
                     WriteDataBuf = Info1.Split('\r');
-                    d1 = WriteDataBuf[514 + y * 2];
+                    d1 = WriteDataBuf[514 + channelIndex * 2];
                     d1 = d1.Substring(27, 2);
                     d1 = Class1.ConvertString(d1, 16, 2);
                     d1 = Class1.Bu0(d1, 8);
@@ -711,14 +711,14 @@ namespace SetMDIForm
                     {
                         d1 = d1.Substring(0, 4) + Class1.Bu0(Class1.ConvertString(data, 10, 2), 2) + d1.Substring(6, 2);
                         d1 = Class1.ConvertString(d1, 2, 16);
-                        d1 = WriteDataBuf[514 + y * 2].Substring(0, 27) + d1 + WriteDataBuf[514 + y * 2].Substring(29, 10);
-                        WriteDataBuf[514 + y * 2] = d1;
+                        d1 = WriteDataBuf[514 + channelIndex * 2].Substring(0, 27) + d1 + WriteDataBuf[514 + channelIndex * 2].Substring(29, 10);
+                        WriteDataBuf[514 + channelIndex * 2] = d1;
                         Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                     }
 
-                    if (y % 2 == 0)
+                    if (channelIndex % 2 == 0)
                     {
-                        d = WriteDataBuf[714 + y / 2];
+                        d = WriteDataBuf[714 + channelIndex / 2];
                         d = d.Substring(9, 2);
                         d = Class1.ConvertString(d, 16, 2);
                         d = Class1.Bu0(d, 8);
@@ -728,20 +728,20 @@ namespace SetMDIForm
                         {
                             string s;
                             s = data;
-                            d = WriteDataBuf[714 + y / 2].Substring(9, 2);
+                            d = WriteDataBuf[714 + channelIndex / 2].Substring(9, 2);
                             d = Class1.ConvertString(d, 16, 2);
                             d = Class1.Bu0(d, 8);
                             d = d.Substring(0, 1) + Class1.Bu0(Class1.ConvertString(s, 10, 2).ToString(), 2) + d.Substring(3, 5);
                             d = Class1.ConvertString(d, 2, 16);
-                            d = WriteDataBuf[714 + y / 2].Substring(0, 9) + d + WriteDataBuf[714 + y / 2].Substring(11, 28);
-                            WriteDataBuf[714 + y / 2] = d;
+                            d = WriteDataBuf[714 + channelIndex / 2].Substring(0, 9) + d + WriteDataBuf[714 + channelIndex / 2].Substring(11, 28);
+                            WriteDataBuf[714 + channelIndex / 2] = d;
                             Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                         }
 
                     }
-                    if (y % 2 == 1)
+                    if (channelIndex % 2 == 1)
                     {
-                        d = WriteDataBuf[714 + y / 2];
+                        d = WriteDataBuf[714 + channelIndex / 2];
                         d = d.Substring(25, 2);
                         d = Class1.ConvertString(d, 16, 2);
                         d = Class1.Bu0(d, 8);
@@ -751,13 +751,13 @@ namespace SetMDIForm
                         {
                             string s;
                             s = data;
-                            d = WriteDataBuf[714 + y / 2].Substring(25, 2);
+                            d = WriteDataBuf[714 + channelIndex / 2].Substring(25, 2);
                             d = Class1.ConvertString(d, 16, 2);
                             d = Class1.Bu0(d, 8);
                             d = d.Substring(0, 1) + Class1.Bu0(Class1.ConvertString(s, 10, 2).ToString(), 2) + d.Substring(3, 5);
                             d = Class1.ConvertString(d, 2, 16);
-                            d = WriteDataBuf[714 + y / 2].Substring(0, 25) + d + WriteDataBuf[714 + y / 2].Substring(27, 12);
-                            WriteDataBuf[714 + y / 2] = d;
+                            d = WriteDataBuf[714 + channelIndex / 2].Substring(0, 25) + d + WriteDataBuf[714 + channelIndex / 2].Substring(27, 12);
+                            WriteDataBuf[714 + channelIndex / 2] = d;
                             Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                         }
                     } 
@@ -781,13 +781,13 @@ namespace SetMDIForm
                     if (data == "10" || data == "01")//横/纵
                     {
                         data = "00";
-                        d1 = WriteDataBuf[514 + y * 2].Substring(29, 2);
+                        d1 = WriteDataBuf[514 + channelIndex * 2].Substring(29, 2);
                         d1 = Class1.ConvertString(d1, 16, 2);
                         d1 = Class1.Bu0(d1, 8);
                         d1 = d1.Substring(0, 4) + data + d1.Substring(6, 2);
                         d1 = Class1.ConvertString(d1, 2, 16);
-                        d = WriteDataBuf[514 + y * 2].Substring(0, 29) + d1 + WriteDataBuf[514 + y * 2].Substring(31, 8);
-                        WriteDataBuf[514 + y * 2] = d;
+                        d = WriteDataBuf[514 + channelIndex * 2].Substring(0, 29) + d1 + WriteDataBuf[514 + channelIndex * 2].Substring(31, 8);
+                        WriteDataBuf[514 + channelIndex * 2] = d;
                         Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                     }
                 }
@@ -810,13 +810,13 @@ namespace SetMDIForm
                     if (data == "10" || data == "01")//静噪
                     {
                         data = "00";
-                        d1 = WriteDataBuf[514 + y * 2].Substring(29, 2);
+                        d1 = WriteDataBuf[514 + channelIndex * 2].Substring(29, 2);
                         d1 = Class1.ConvertString(d1, 16, 2);
                         d1 = Class1.Bu0(d1, 8);
                         d1 = d1.Substring(0, 6) + data;
                         d1 = Class1.ConvertString(d1, 2, 16);
-                        d = WriteDataBuf[514 + y * 2].Substring(0, 29) + d1 + WriteDataBuf[514 + y * 2].Substring(31, 8);
-                        WriteDataBuf[514 + y * 2] = d;
+                        d = WriteDataBuf[514 + channelIndex * 2].Substring(0, 29) + d1 + WriteDataBuf[514 + channelIndex * 2].Substring(31, 8);
+                        WriteDataBuf[514 + channelIndex * 2] = d;
                         Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                     }
                 }
@@ -835,8 +835,8 @@ namespace SetMDIForm
         #endregion
         #region 
         /// <summary>
-        /// Decodes the second part of a channel record for channel y into mm slots 0, 1 and 6. It
-        /// mirrors them into the shared line 714 + y / 2 and saves only on a change.
+        /// Decodes the second part of a channel record for channel channelIndex into mm slots 0, 1 and 6. It
+        /// mirrors them into the shared line 714 + channelIndex / 2 and saves only on a change.
         /// </summary>
         public void ChuliFile1(string ll)
         {
@@ -846,9 +846,9 @@ namespace SetMDIForm
             string c = null;
             string B2 = null;
             string C, C1;
-            // An even y reads from characters 0 to 3 of ll and patches columns 7 and 9. An odd y
+            // An even channelIndex reads from characters 0 to 3 of ll and patches columns 7 and 9. An odd channelIndex
             // reads from characters 16 to 19 and patches columns 23 and 25.
-            if (y % 2 == 0)
+            if (channelIndex % 2 == 0)
             {
                 c = ll.Substring(0, 2);
                 c = Class1.ConvertString(c, 16, 2);
@@ -859,14 +859,14 @@ namespace SetMDIForm
                 B2 = Class1.ConvertString(B2, 2, 10);
                 if (int.Parse(B2) < 16)
                 {
-                    信道设置.mm[0 + y * 9] = int.Parse(B2);
+                    信道设置.mm[0 + channelIndex * 9] = int.Parse(B2);
                 }
                 else
                 {
                     B2 = "0";
-                    信道设置.mm[0 + y * 9] = int.Parse(B2);
+                    信道设置.mm[0 + channelIndex * 9] = int.Parse(B2);
                 }
-                d = WriteDataBuf[714 + y / 2];
+                d = WriteDataBuf[714 + channelIndex / 2];
                 d = d.Substring(7, 2);
                 d = Class1.ConvertString(d, 16, 2);
                 d = Class1.Bu0(d, 8);
@@ -874,8 +874,8 @@ namespace SetMDIForm
                 {
                     d = Class1.Bu0(Class1.ConvertString(B2, 10, 2), 4) + d.Substring(4, 4);
                     d = Class1.ConvertString(d, 2, 16);
-                    d = WriteDataBuf[714 + y / 2].Substring(0, 7) + d + WriteDataBuf[714 + y / 2].Substring(9, 30);
-                    WriteDataBuf[714 + y / 2] = d;
+                    d = WriteDataBuf[714 + channelIndex / 2].Substring(0, 7) + d + WriteDataBuf[714 + channelIndex / 2].Substring(9, 30);
+                    WriteDataBuf[714 + channelIndex / 2] = d;
                     Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
 
                 }
@@ -883,14 +883,14 @@ namespace SetMDIForm
                 B2 = Class1.ConvertString(B2, 2, 10);
                 if (int.Parse(B2) < 16)
                 {
-                    信道设置.mm[1 + y * 9] = int.Parse(B2);
+                    信道设置.mm[1 + channelIndex * 9] = int.Parse(B2);
                 }
                 else
                 {
                     B2 = "0";
-                    信道设置.mm[1 + y * 9] = int.Parse(B2);
+                    信道设置.mm[1 + channelIndex * 9] = int.Parse(B2);
                 }
-                d = WriteDataBuf[714 + y / 2];
+                d = WriteDataBuf[714 + channelIndex / 2];
                 d = d.Substring(7, 2);
                 d = Class1.ConvertString(d, 16, 2);
                 d = Class1.Bu0(d, 8);
@@ -898,8 +898,8 @@ namespace SetMDIForm
                 {
                     d = d.Substring(0, 4) + Class1.Bu0(Class1.ConvertString(B2, 10, 2), 4);
                     d = Class1.ConvertString(d, 2, 16);
-                    d = WriteDataBuf[714 + y / 2].Substring(0, 7) + d + WriteDataBuf[714 + y / 2].Substring(9, 30);
-                    WriteDataBuf[714 + y / 2] = d;
+                    d = WriteDataBuf[714 + channelIndex / 2].Substring(0, 7) + d + WriteDataBuf[714 + channelIndex / 2].Substring(9, 30);
+                    WriteDataBuf[714 + channelIndex / 2] = d;
                     Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
 
                 }
@@ -916,16 +916,16 @@ namespace SetMDIForm
                 B2 = Class1.ConvertString(c, 2, 10);
                 if (int.Parse(B2) < 4)
                 {
-                    信道设置.mm[6 + y * 9] = int.Parse(B2);
+                    信道设置.mm[6 + channelIndex * 9] = int.Parse(B2);
                 }
                 else
                 {
                     B2 = "0";
-                    信道设置.mm[6 + y * 9] = int.Parse(B2);
+                    信道设置.mm[6 + channelIndex * 9] = int.Parse(B2);
                 }
                 C = null;
                 C1 = null;
-                C = WriteDataBuf[714 + y / 2];
+                C = WriteDataBuf[714 + channelIndex / 2];
                 C = C.Substring(9, 2);
                 C = Class1.ConvertString(C, 16, 2);
                 C = Class1.Bu0(C, 8);
@@ -936,18 +936,18 @@ namespace SetMDIForm
                 if (C != B2)
                 {
                     C1 = B2;
-                    C = WriteDataBuf[714 + y / 2];
+                    C = WriteDataBuf[714 + channelIndex / 2];
                     C = C.Substring(9, 2);
                     C = Class1.ConvertString(C, 16, 2);
                     C = Class1.Bu0(C, 8);
                     C = C.Substring(0, 5) + Class1.Bu0(Class1.ConvertString(B2, 10, 2), 3);
                     C = Class1.ConvertString(C, 2, 16);
-                    C = WriteDataBuf[714 + y / 2].Substring(0, 9) + C + WriteDataBuf[714 + y / 2].Substring(11, 28);
-                    WriteDataBuf[714 + y / 2] = C;
+                    C = WriteDataBuf[714 + channelIndex / 2].Substring(0, 9) + C + WriteDataBuf[714 + channelIndex / 2].Substring(11, 28);
+                    WriteDataBuf[714 + channelIndex / 2] = C;
                     Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                 }
             }
-            if (y % 2 == 1)
+            if (channelIndex % 2 == 1)
             {
                 c = ll.Substring(16, 2);
                 c = Class1.ConvertString(c, 16, 2);
@@ -956,14 +956,14 @@ namespace SetMDIForm
                 B2 = Class1.ConvertString(B2, 2, 10);
                 if (int.Parse(B2) < 16)
                 {
-                    信道设置.mm[0 + y * 9] = int.Parse(B2);
+                    信道设置.mm[0 + channelIndex * 9] = int.Parse(B2);
                 }
                 else
                 {
                     B2 = "0";
-                    信道设置.mm[0 + y * 9] = int.Parse(B2);
+                    信道设置.mm[0 + channelIndex * 9] = int.Parse(B2);
                 }
-                d = WriteDataBuf[714 + y / 2];
+                d = WriteDataBuf[714 + channelIndex / 2];
                 d = d.Substring(23, 2);
                 d = Class1.ConvertString(d, 16, 2);
                 d = Class1.Bu0(d, 8);
@@ -971,8 +971,8 @@ namespace SetMDIForm
                 {
                     d = Class1.Bu0(Class1.ConvertString(B2, 10, 2), 4) + d.Substring(4, 4);
                     d = Class1.ConvertString(d, 2, 16);
-                    d = WriteDataBuf[714 + y / 2].Substring(0, 23) + d + WriteDataBuf[714 + y / 2].Substring(25, 14);
-                    WriteDataBuf[714 + y / 2] = d;
+                    d = WriteDataBuf[714 + channelIndex / 2].Substring(0, 23) + d + WriteDataBuf[714 + channelIndex / 2].Substring(25, 14);
+                    WriteDataBuf[714 + channelIndex / 2] = d;
                     Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
 
                 }
@@ -980,14 +980,14 @@ namespace SetMDIForm
                 B2 = Class1.ConvertString(B2, 2, 10);
                 if (int.Parse(B2) < 16)
                 {
-                    信道设置.mm[1 + y * 9] = int.Parse(B2);
+                    信道设置.mm[1 + channelIndex * 9] = int.Parse(B2);
                 }
                 else
                 {
                     B2 = "0";
-                    信道设置.mm[1 + y * 9] = int.Parse(B2);
+                    信道设置.mm[1 + channelIndex * 9] = int.Parse(B2);
                 }
-                d = WriteDataBuf[714 + y / 2];
+                d = WriteDataBuf[714 + channelIndex / 2];
                 d = d.Substring(23, 2);
                 d = Class1.ConvertString(d, 16, 2);
                 d = Class1.Bu0(d, 8);
@@ -995,8 +995,8 @@ namespace SetMDIForm
                 {
                     d = d.Substring(0, 4) + Class1.Bu0(Class1.ConvertString(B2, 10, 2), 4);
                     d = Class1.ConvertString(d, 2, 16);
-                    d = WriteDataBuf[714 + y / 2].Substring(0, 23) + d + WriteDataBuf[714 + y / 2].Substring(25, 14);
-                    WriteDataBuf[714 + y / 2] = d;
+                    d = WriteDataBuf[714 + channelIndex / 2].Substring(0, 23) + d + WriteDataBuf[714 + channelIndex / 2].Substring(25, 14);
+                    WriteDataBuf[714 + channelIndex / 2] = d;
                     Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
 
                 }
@@ -1011,16 +1011,16 @@ namespace SetMDIForm
                 B2 = Class1.ConvertString(c, 2, 10);
                 if (int.Parse(B2) < 4)
                 {
-                    信道设置.mm[6 + y * 9] = int.Parse(B2);
+                    信道设置.mm[6 + channelIndex * 9] = int.Parse(B2);
                 }
                 else
                 {
                     B2 = "0";
-                    信道设置.mm[6 + y * 9] = int.Parse(B2);
+                    信道设置.mm[6 + channelIndex * 9] = int.Parse(B2);
                 }
                 C = null;
                 C1 = null;
-                C = WriteDataBuf[714 + y / 2];
+                C = WriteDataBuf[714 + channelIndex / 2];
                 C = C.Substring(25, 2);
                 C = Class1.ConvertString(C, 16, 2);
                 C = Class1.Bu0(C, 8);
@@ -1029,23 +1029,23 @@ namespace SetMDIForm
                 if (C != B2)
                 {
                     C1 = B2;
-                    C = WriteDataBuf[714 + y / 2];
+                    C = WriteDataBuf[714 + channelIndex / 2];
                     C = C.Substring(25, 2);
                     C = Class1.ConvertString(C, 16, 2);
                     C = Class1.Bu0(C, 8);
                     C = C.Substring(0, 5) + Class1.Bu0(Class1.ConvertString(B2, 10, 2), 3);
                     C = Class1.ConvertString(C, 2, 16);
-                    C = WriteDataBuf[714 + y / 2].Substring(0, 25) + C + WriteDataBuf[714 + y / 2].Substring(27, 12);
-                    WriteDataBuf[714 + y / 2] = C;
+                    C = WriteDataBuf[714 + channelIndex / 2].Substring(0, 25) + C + WriteDataBuf[714 + channelIndex / 2].Substring(27, 12);
+                    WriteDataBuf[714 + channelIndex / 2] = C;
                     Class1.SaveFileDataPro(GiFilePathName, WriteDataBuf);
                 }
             }
         }
         #endregion
         /// <summary>
-        /// Decodes row B of channel y: the decode and encode code words into mm slots 4 and 5 as
+        /// Decodes row B of channel channelIndex: the decode and encode code words into mm slots 4 and 5 as
         /// comboBox4/5 list indexes. A word that fits nothing reads as OFF and is written back as
-        /// "0000" into line 515 + y * 2, saved only on a change.
+        /// "0000" into line 515 + channelIndex * 2, saved only on a change.
         /// </summary>
         public void ChuliFile2(string ll)
         {
@@ -1061,36 +1061,36 @@ namespace SetMDIForm
                     B2 = word;
                 else if (word > 0x8000 && Array.IndexOf(信道设置.Digital, word - 0x8000) >= 0)
                     B2 = 51 + Array.IndexOf(信道设置.Digital, word - 0x8000);
-                信道设置.mm[4 + k + y * 9] = B2;
-                if (WriteDataBuf[515 + y * 2].Substring(7 + k * 4, 4) != 信道设置.CodeWord(B2))
+                信道设置.mm[4 + k + channelIndex * 9] = B2;
+                if (WriteDataBuf[515 + channelIndex * 2].Substring(7 + k * 4, 4) != 信道设置.CodeWord(B2))
                 {
-                    信道设置.SaveField(515 + y * 2, 7 + k * 4, 信道设置.CodeWord(B2));
+                    信道设置.SaveField(515 + channelIndex * 2, 7 + k * 4, 信道设置.CodeWord(B2));
                 }
             }
         }
 
         /// <summary>
-        /// Decodes channel y's half of the shared row S (characters 0 to 15 for an even y, 16 to
-        /// 31 for an odd y): byte 2, the optional signalling, into mm slot 7 (0 无, 1 DTMF, any
-        /// other value reads as 0 and is written back into line 714 + y / 2), and byte 6, the
+        /// Decodes channel channelIndex's half of the shared row S (characters 0 to 15 for an even channelIndex, 16 to
+        /// 31 for an odd channelIndex): byte 2, the optional signalling, into mm slot 7 (0 无, 1 DTMF, any
+        /// other value reads as 0 and is written back into line 714 + channelIndex / 2), and byte 6, the
         /// bandwidth in kHz, into mm slot 8.
         /// </summary>
         public void ChuliFile3(string ll)
         {
             string content = Class1.ReadFileDataPro(GiFilePathName);
             WriteDataBuf = content.Split('\r');
-            int h = (y % 2) * 16;
+            int h = (channelIndex % 2) * 16;
             string B2 = Class1.ConvertString(ll.Substring(h + 4, 2), 16, 10);
             if (int.Parse(B2) > 1)
             {
                 B2 = "0";
             }
-            信道设置.mm[7 + y * 9] = int.Parse(B2);
-            if (WriteDataBuf[714 + y / 2].Substring(11 + h, 2) != Class1.ConvertString(B2, 10, 16))
+            信道设置.mm[7 + channelIndex * 9] = int.Parse(B2);
+            if (WriteDataBuf[714 + channelIndex / 2].Substring(11 + h, 2) != Class1.ConvertString(B2, 10, 16))
             {
-                信道设置.SaveField(714 + y / 2, 11 + h, Class1.ConvertString(B2, 10, 16));
+                信道设置.SaveField(714 + channelIndex / 2, 11 + h, Class1.ConvertString(B2, 10, 16));
             }
-            信道设置.mm[8 + y * 9] = int.Parse(Class1.ConvertString(ll.Substring(h + 12, 2), 16, 10));
+            信道设置.mm[8 + channelIndex * 9] = int.Parse(Class1.ConvertString(ll.Substring(h + 12, 2), 16, 10));
         }
     }
 }

@@ -14,10 +14,9 @@ namespace SetMDIForm
         public static string GiFilePathName = "Default.gi";
         public string SettingFilePathName = "Setting.ini";
         /// <summary>
-        /// The channel the Chuli methods decode: ReadFile sets it as channelIndex.
+        /// The channel the Chuli methods decode; ReadFile and the import set it before their calls.
         /// </summary>
-        public int y;
-        private int channelIndex { get => y; set => y = value; }
+        public int channelIndex;
         public int Cs = 0;
         public string OpenFileName;
         public 信道设置 frm1;
