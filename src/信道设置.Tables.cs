@@ -30,7 +30,7 @@ namespace SetMDIForm
         /// Holds each value from 0 to 50 exactly once, so it reorders the analog fields without
         /// dropping or repeating any.
         /// </summary>
-        public static int[] Simulation = new int[51] { 1, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 28, 30, 32, 34, 36, 38, 41, 43, 44, 45, 47, 48, 49, 2, 0, 27, 29, 31, 33, 35, 37, 39, 40, 42, 46 ,50};
+        public static int[] Analog = new int[51] { 1, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 28, 30, 32, 34, 36, 38, 41, 43, 44, 45, 47, 48, 49, 2, 0, 27, 29, 31, 33, 35, 37, 39, 40, 42, 46 ,50};
         /// <summary>
         /// Entries rise strictly from 19 to 492, so each listed position appears once.
         /// </summary>

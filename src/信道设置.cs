@@ -349,7 +349,7 @@ namespace SetMDIForm
         {
             string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = sFileText.Split('\r');
-            FMModelType();
+            FMModeType();
             dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
 
             // Every row 0..99 reapplies the duplex rules through FM. Values outside that range
@@ -675,10 +675,10 @@ namespace SetMDIForm
                 if (comboBox5.SelectedIndex < 51)
                 {
                     comboBox6.SelectedIndex = 1;
-                    FMModelType();
+                    FMModeType();
                     dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
-                    OptionalSigna();
+                    OptionalSignaling();
                     dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
                 }
                 else
@@ -687,10 +687,10 @@ namespace SetMDIForm
                     Coding();
                     dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
                     comboBox6.SelectedIndex = 1;
-                    FMModelType();
+                    FMModeType();
                     dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
-                    OptionalSigna();
+                    OptionalSignaling();
                     dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
                 }
             }
@@ -699,10 +699,10 @@ namespace SetMDIForm
                 if (comboBox5.SelectedIndex > 0x32)
                 {
                     comboBox6.SelectedIndex = 0;
-                    FMModelType();
+                    FMModeType();
                     dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
-                    OptionalSigna();
+                    OptionalSignaling();
                     dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
                 }
                 else
@@ -711,10 +711,10 @@ namespace SetMDIForm
                     Coding();
                     dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
                     comboBox6.SelectedIndex = 0;
-                    FMModelType();
+                    FMModeType();
                     dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
-                    OptionalSigna();
+                    OptionalSignaling();
                     dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
 
                 }
@@ -736,10 +736,10 @@ namespace SetMDIForm
                 if (comboBox4.SelectedIndex < 51)
                 {
                     comboBox6.SelectedIndex = 1;
-                    FMModelType();
+                    FMModeType();
                     dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
-                    OptionalSigna();
+                    OptionalSignaling();
                     dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
 
                 }
@@ -749,10 +749,10 @@ namespace SetMDIForm
                     Decoding();
                     dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
                     comboBox6.SelectedIndex = 1;
-                    FMModelType();
+                    FMModeType();
                     dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
-                    OptionalSigna();
+                    OptionalSignaling();
                     dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
 
                 }
@@ -762,10 +762,10 @@ namespace SetMDIForm
                 if (comboBox4.SelectedIndex > 0x32)
                 {
                     comboBox6.SelectedIndex = 0;
-                    FMModelType();
+                    FMModeType();
                     dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
-                    OptionalSigna();
+                    OptionalSignaling();
                     dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
                 }
                 else
@@ -774,10 +774,10 @@ namespace SetMDIForm
                     Decoding();
                     dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
                     comboBox6.SelectedIndex = 0;
-                    FMModelType();
+                    FMModeType();
                     dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
-                    OptionalSigna();
+                    OptionalSignaling();
                     dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
                 }
 
@@ -1189,7 +1189,7 @@ namespace SetMDIForm
         {
             string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = sFileText.Split('\r');
-            OptionalSigna();
+            OptionalSignaling();
             dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
             comboBox8.Visible = false;
         }
@@ -1216,7 +1216,7 @@ namespace SetMDIForm
         /// Stores comboBox6's choice in the low three bits of byte 1 of channel temp2's half of the
         /// shared row S.
         /// </summary>
-        public void FMModelType()
+        public void FMModeType()
         {
             int column = 9 + temp2 % 2 * 16;
             string b = Class1.Bu0(Class1.ConvertString(Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(column, 2), 16, 2), 8);
@@ -1228,7 +1228,7 @@ namespace SetMDIForm
         /// <summary>
         /// Stores comboBox8's choice as byte 2 of channel temp2's half of the shared row S.
         /// </summary>
-        public void OptionalSigna()
+        public void OptionalSignaling()
         {
             SaveField(714 + temp2 / 2, 11 + temp2 % 2 * 16, Class1.ConvertString(comboBox8.SelectedIndex.ToString(), 10, 16));
             mm[7 + temp2 * 9] = comboBox8.SelectedIndex;

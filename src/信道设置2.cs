@@ -10,28 +10,25 @@ namespace SetMDIForm
         /// All values stay as unvalidated strings, so numeric frequencies, codes and power must be
         /// parsed by whoever reads them.
         /// </summary>
-        private string _Chain;
+        private string _Channel;
         private string _ReceivedFrequency;
         private string _TransmitFrequency;
         private string _ReceiveColorCode;
+        private string _TransmitColorCode;
         /// <summary>
-        /// LaunchColorCode holds the transmit colour code and pairs with ReceiveColorCode.
+        /// ChannelSpacing's unit is not fixed by its type; the matching 信道设置1 member names kHz.
         /// </summary>
-        private string _LaunchColorCode;
-        /// <summary>
-        /// ChannelGap's unit is not fixed by its type; the matching 信道设置1 member names kHz.
-        /// </summary>
-        private string _ChannelGap;
+        private string _ChannelSpacing;
         private string _Power;
         private string _Decoding;
         private string _Coding;
-        private string _FMModelType;
+        private string _FMModeType;
         private string _Signaling;
 
         /// <summary>
         /// 表示信道
         /// </summary>
-        public string Chain { get => _Chain; set => _Chain = value; }
+        public string Channel { get => _Channel; set => _Channel = value; }
         /// <summary>
         /// 接受频率
         /// </summary>
@@ -47,11 +44,11 @@ namespace SetMDIForm
         /// <summary>
         /// 发射色码
         /// </summary>
-        public string LaunchColorCode { get => _LaunchColorCode; set => _LaunchColorCode = value; }
+        public string TransmitColorCode { get => _TransmitColorCode; set => _TransmitColorCode = value; }
         /// <summary>
         /// 信道间隔
         /// </summary>
-        public string ChannelGap { get => _ChannelGap; set => _ChannelGap = value; }
+        public string ChannelSpacing { get => _ChannelSpacing; set => _ChannelSpacing = value; }
         /// <summary>
         /// 发射功率
         /// </summary>
@@ -70,7 +67,7 @@ namespace SetMDIForm
         /// <summary>
         /// FM模式类型
         /// </summary>
-        public string FMModelType { get => _FMModelType; set => _FMModelType = value; }
+        public string FMModeType { get => _FMModeType; set => _FMModeType = value; }
         /// <summary>
         /// 可选信令
         /// </summary>
