@@ -33,311 +33,311 @@ namespace SetMDIForm
             string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = sFileText.Split('\r');
             Coding();
-            dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
+            dataGridView1.Rows[editorRow].Cells[8].Value = comboBox5.Text;
 
-            // Every row 0..99 takes the same action. For temp2 outside 0..99 nothing is updated,
+            // Every row 0..99 takes the same action. For editorRow outside 0..99 nothing is updated,
             // but the combo box is still hidden.
-            switch (temp2)
+            switch (editorRow)
             {
                 case 0:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 1:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 2:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 3:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 4:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 5:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 6:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 7:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 8:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 9:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 10:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 11:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 12:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 13:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 14:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 15:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 16:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 17:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 18:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 19:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 20:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 21:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 22:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 23:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 24:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 25:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 26:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 27:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 28:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 29:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 30:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 31:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 32:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 33:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 34:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 35:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 36:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 37:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 38:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 39:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 40:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 41:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 42:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 43:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 44:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 45:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 46:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 47:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 48:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 49:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 50:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 51:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 52:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 53:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 54:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 55:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 56:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 57:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 58:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 59:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 60:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 61:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 62:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 63:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 64:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 65:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 66:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 67:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 68:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 69:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 70:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 71:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 72:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 73:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 74:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 75:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 76:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 77:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 78:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 79:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 80:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 81:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 82:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 83:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 84:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 85:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 86:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 87:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 88:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 89:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 90:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 91:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 92:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 93:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 94:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 95:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 96:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 97:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 98:
-                    Ccoding();
+                    MatchCoding();
                     break;
                 case 99:
-                    Ccoding();
+                    MatchCoding();
                     break;
             }
             // The combo box acts as an in-cell editor and is hidden once the value has been
@@ -350,11 +350,11 @@ namespace SetMDIForm
             string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = sFileText.Split('\r');
             FMModeType();
-            dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
+            dataGridView1.Rows[editorRow].Cells[9].Value = comboBox6.Text;
 
             // Every row 0..99 reapplies the duplex rules through FM. Values outside that range
             // only hide the combo box.
-            switch (temp2)
+            switch (editorRow)
             {
                 case 0:
                     FM();
@@ -664,10 +664,10 @@ namespace SetMDIForm
         /// selects half duplex (index 1), above 50 selects full duplex (index 0). The transmit code
         /// is pulled into the same group. comboBox8 (column 10) is always reset to index 0.
         /// </summary>
-        public void Encoding()
+        public void MatchDecoding()
         {
-            comboBox6.Text = dataGridView1.Rows[temp2].Cells[9].Value.ToString();
-            comboBox5.Text = dataGridView1.Rows[temp2].Cells[8].Value.ToString();
+            comboBox6.Text = dataGridView1.Rows[editorRow].Cells[9].Value.ToString();
+            comboBox5.Text = dataGridView1.Rows[editorRow].Cells[8].Value.ToString();
             // The two ifs are checked one after the other, but the index does not change between
             // them, so only one of them runs.
             if (comboBox4.SelectedIndex <= 0x32)
@@ -676,22 +676,22 @@ namespace SetMDIForm
                 {
                     comboBox6.SelectedIndex = 1;
                     FMModeType();
-                    dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
+                    dataGridView1.Rows[editorRow].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
                     OptionalSignaling();
-                    dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+                    dataGridView1.Rows[editorRow].Cells[10].Value = comboBox8.Text;
                 }
                 else
                 {
                     comboBox5.SelectedIndex = comboBox4.SelectedIndex;
                     Coding();
-                    dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
+                    dataGridView1.Rows[editorRow].Cells[8].Value = comboBox5.Text;
                     comboBox6.SelectedIndex = 1;
                     FMModeType();
-                    dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
+                    dataGridView1.Rows[editorRow].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
                     OptionalSignaling();
-                    dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+                    dataGridView1.Rows[editorRow].Cells[10].Value = comboBox8.Text;
                 }
             }
             if (comboBox4.SelectedIndex > 0x32)
@@ -700,60 +700,60 @@ namespace SetMDIForm
                 {
                     comboBox6.SelectedIndex = 0;
                     FMModeType();
-                    dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
+                    dataGridView1.Rows[editorRow].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
                     OptionalSignaling();
-                    dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+                    dataGridView1.Rows[editorRow].Cells[10].Value = comboBox8.Text;
                 }
                 else
                 {
                     comboBox5.SelectedIndex = comboBox4.SelectedIndex;
                     Coding();
-                    dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
+                    dataGridView1.Rows[editorRow].Cells[8].Value = comboBox5.Text;
                     comboBox6.SelectedIndex = 0;
                     FMModeType();
-                    dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
+                    dataGridView1.Rows[editorRow].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
                     OptionalSignaling();
-                    dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+                    dataGridView1.Rows[editorRow].Cells[10].Value = comboBox8.Text;
 
                 }
             }
         }
         /// <summary>
-        /// Mirror of Encoding, for when the transmit code changes. Here the transmit code
+        /// Mirror of MatchDecoding, for when the transmit code changes. Here the transmit code
         /// (comboBox5) sets the duplex mode, and the receive code is copied from it if it lies in
         /// the other group.
         /// </summary>
-        public void Ccoding()
+        public void MatchCoding()
         {
             // Only columns 9 and 7 are loaded here. comboBox5 already holds the user's new
             // selection, and reloading it would overwrite that selection.
-            comboBox6.Text = dataGridView1.Rows[temp2].Cells[9].Value.ToString();
-            comboBox4.Text = dataGridView1.Rows[temp2].Cells[7].Value.ToString();
+            comboBox6.Text = dataGridView1.Rows[editorRow].Cells[9].Value.ToString();
+            comboBox4.Text = dataGridView1.Rows[editorRow].Cells[7].Value.ToString();
             if (comboBox5.SelectedIndex <= 0x32)
             {
                 if (comboBox4.SelectedIndex < 51)
                 {
                     comboBox6.SelectedIndex = 1;
                     FMModeType();
-                    dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
+                    dataGridView1.Rows[editorRow].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
                     OptionalSignaling();
-                    dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+                    dataGridView1.Rows[editorRow].Cells[10].Value = comboBox8.Text;
 
                 }
                 else
                 {
                     comboBox4.SelectedIndex = comboBox5.SelectedIndex;
                     Decoding();
-                    dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
+                    dataGridView1.Rows[editorRow].Cells[7].Value = comboBox4.Text;
                     comboBox6.SelectedIndex = 1;
                     FMModeType();
-                    dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
+                    dataGridView1.Rows[editorRow].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
                     OptionalSignaling();
-                    dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+                    dataGridView1.Rows[editorRow].Cells[10].Value = comboBox8.Text;
 
                 }
             }
@@ -763,22 +763,22 @@ namespace SetMDIForm
                 {
                     comboBox6.SelectedIndex = 0;
                     FMModeType();
-                    dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
+                    dataGridView1.Rows[editorRow].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
                     OptionalSignaling();
-                    dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+                    dataGridView1.Rows[editorRow].Cells[10].Value = comboBox8.Text;
                 }
                 else
                 {
                     comboBox4.SelectedIndex = comboBox5.SelectedIndex;
                     Decoding();
-                    dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
+                    dataGridView1.Rows[editorRow].Cells[7].Value = comboBox4.Text;
                     comboBox6.SelectedIndex = 0;
                     FMModeType();
-                    dataGridView1.Rows[temp2].Cells[9].Value = comboBox6.Text;
+                    dataGridView1.Rows[editorRow].Cells[9].Value = comboBox6.Text;
                     comboBox8.SelectedIndex = 0;
                     OptionalSignaling();
-                    dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+                    dataGridView1.Rows[editorRow].Cells[10].Value = comboBox8.Text;
                 }
 
             }
@@ -793,8 +793,8 @@ namespace SetMDIForm
         {
             // The combo boxes are loaded from the row first, so the index checks below test the
             // stored row values and not whatever was shown last.
-            comboBox4.Text = dataGridView1.Rows[temp2].Cells[7].Value.ToString();
-            comboBox5.Text = dataGridView1.Rows[temp2].Cells[8].Value.ToString();
+            comboBox4.Text = dataGridView1.Rows[editorRow].Cells[7].Value.ToString();
+            comboBox5.Text = dataGridView1.Rows[editorRow].Cells[8].Value.ToString();
             if (comboBox6.SelectedIndex == 0)//全双工
             {
 
@@ -811,7 +811,7 @@ namespace SetMDIForm
                     {
                         comboBox5.SelectedIndex = comboBox4.SelectedIndex;
                         Coding();
-                        dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
+                        dataGridView1.Rows[editorRow].Cells[8].Value = comboBox5.Text;
                     }
                 }
                 else
@@ -820,16 +820,16 @@ namespace SetMDIForm
                     {
                         comboBox4.SelectedIndex = comboBox5.SelectedIndex;
                         Decoding();
-                        dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
+                        dataGridView1.Rows[editorRow].Cells[7].Value = comboBox4.Text;
                     }
                     else
                     {
                         comboBox4.SelectedIndex = 51;
                         Decoding();
-                        dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
+                        dataGridView1.Rows[editorRow].Cells[7].Value = comboBox4.Text;
                         comboBox5.SelectedIndex = 51;
                         Coding();
-                        dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
+                        dataGridView1.Rows[editorRow].Cells[8].Value = comboBox5.Text;
                     }
                 }
 
@@ -850,7 +850,7 @@ namespace SetMDIForm
                     {
                         comboBox5.SelectedIndex = comboBox4.SelectedIndex;
                         Coding();
-                        dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
+                        dataGridView1.Rows[editorRow].Cells[8].Value = comboBox5.Text;
                     }
                 }
                 else
@@ -859,16 +859,16 @@ namespace SetMDIForm
                     {
                         comboBox4.SelectedIndex = comboBox5.SelectedIndex;
                         Decoding();
-                        dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
+                        dataGridView1.Rows[editorRow].Cells[7].Value = comboBox4.Text;
                     }
                     else
                     {
                         comboBox4.SelectedIndex = 0;
                         Decoding();
-                        dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
+                        dataGridView1.Rows[editorRow].Cells[7].Value = comboBox4.Text;
                         comboBox5.SelectedIndex = 0;
                         Coding();
-                        dataGridView1.Rows[temp2].Cells[8].Value = comboBox5.Text;
+                        dataGridView1.Rows[editorRow].Cells[8].Value = comboBox5.Text;
                     }
                 }
 
@@ -1091,7 +1091,7 @@ namespace SetMDIForm
         /// <summary>
         /// The grid row whose cell an editor combo box was opened over.
         /// </summary>
-        public int temp2;
+        public int editorRow;
 
         public 信道设置()
         {
@@ -1167,10 +1167,10 @@ namespace SetMDIForm
                 box.Visible = false;
             if (e.RowIndex < 0 || e.ColumnIndex < 7 || e.ColumnIndex > 10 || falg[e.RowIndex] != "0")
                 return;
-            temp2 = e.RowIndex;
+            editorRow = e.RowIndex;
             ComboBox editor = boxes[e.ColumnIndex - 7];
             editor.Bounds = dataGridView1.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
-            editor.Text = dataGridView1.Rows[temp2].Cells[e.ColumnIndex].Value.ToString();
+            editor.Text = dataGridView1.Rows[editorRow].Cells[e.ColumnIndex].Value.ToString();
             editor.Visible = true;
             editor.Focus();
         }
@@ -1180,8 +1180,8 @@ namespace SetMDIForm
             string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = sFileText.Split('\r');
             Decoding();
-            dataGridView1.Rows[temp2].Cells[7].Value = comboBox4.Text;
-            Encoding();
+            dataGridView1.Rows[editorRow].Cells[7].Value = comboBox4.Text;
+            MatchDecoding();
             comboBox4.Visible = false;
         }
 
@@ -1190,48 +1190,48 @@ namespace SetMDIForm
             string sFileText = Class1.ReadFileDataPro(Frm_Main.GiFilePathName);
             Frm_Main.WriteDataBuf = sFileText.Split('\r');
             OptionalSignaling();
-            dataGridView1.Rows[temp2].Cells[10].Value = comboBox8.Text;
+            dataGridView1.Rows[editorRow].Cells[10].Value = comboBox8.Text;
             comboBox8.Visible = false;
         }
 
         /// <summary>
-        /// Stores comboBox4's choice as channel temp2's decode code word (row B characters 0 to 3).
+        /// Stores comboBox4's choice as channel editorRow's decode code word (row B characters 0 to 3).
         /// </summary>
         public void Decoding()
         {
-            SaveField(515 + temp2 * 2, 7, CodeWord(comboBox4.SelectedIndex));
-            mm[4 + temp2 * 9] = comboBox4.SelectedIndex;
+            SaveField(515 + editorRow * 2, 7, CodeWord(comboBox4.SelectedIndex));
+            mm[4 + editorRow * 9] = comboBox4.SelectedIndex;
         }
 
         /// <summary>
-        /// Stores comboBox5's choice as channel temp2's encode code word (row B characters 4 to 7).
+        /// Stores comboBox5's choice as channel editorRow's encode code word (row B characters 4 to 7).
         /// </summary>
         public void Coding()
         {
-            SaveField(515 + temp2 * 2, 11, CodeWord(comboBox5.SelectedIndex));
-            mm[5 + temp2 * 9] = comboBox5.SelectedIndex;
+            SaveField(515 + editorRow * 2, 11, CodeWord(comboBox5.SelectedIndex));
+            mm[5 + editorRow * 9] = comboBox5.SelectedIndex;
         }
 
         /// <summary>
-        /// Stores comboBox6's choice in the low three bits of byte 1 of channel temp2's half of the
+        /// Stores comboBox6's choice in the low three bits of byte 1 of channel editorRow's half of the
         /// shared row S.
         /// </summary>
         public void FMModeType()
         {
-            int column = 9 + temp2 % 2 * 16;
-            string b = Class1.Bu0(Class1.ConvertString(Frm_Main.WriteDataBuf[714 + temp2 / 2].Substring(column, 2), 16, 2), 8);
+            int column = 9 + editorRow % 2 * 16;
+            string b = Class1.Bu0(Class1.ConvertString(Frm_Main.WriteDataBuf[714 + editorRow / 2].Substring(column, 2), 16, 2), 8);
             b = b.Substring(0, 5) + Class1.Bu0(Class1.ConvertString(comboBox6.SelectedIndex.ToString(), 10, 2), 3);
-            SaveField(714 + temp2 / 2, column, Class1.ConvertString(b, 2, 16));
-            mm[6 + temp2 * 9] = comboBox6.SelectedIndex;
+            SaveField(714 + editorRow / 2, column, Class1.ConvertString(b, 2, 16));
+            mm[6 + editorRow * 9] = comboBox6.SelectedIndex;
         }
 
         /// <summary>
-        /// Stores comboBox8's choice as byte 2 of channel temp2's half of the shared row S.
+        /// Stores comboBox8's choice as byte 2 of channel editorRow's half of the shared row S.
         /// </summary>
         public void OptionalSignaling()
         {
-            SaveField(714 + temp2 / 2, 11 + temp2 % 2 * 16, Class1.ConvertString(comboBox8.SelectedIndex.ToString(), 10, 16));
-            mm[7 + temp2 * 9] = comboBox8.SelectedIndex;
+            SaveField(714 + editorRow / 2, 11 + editorRow % 2 * 16, Class1.ConvertString(comboBox8.SelectedIndex.ToString(), 10, 16));
+            mm[7 + editorRow * 9] = comboBox8.SelectedIndex;
         }
 
         /// <summary>
