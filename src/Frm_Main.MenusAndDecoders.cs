@@ -295,8 +295,7 @@ namespace SetMDIForm
             int p;
             //读文档内容
             string content = Class1.ReadFileDataPro(GiFilePathName);
-            string Info = content;
-            WriteDataBuf = Info.Split('\r');//把每一行保存到数组中
+            WriteDataBuf = content.Split('\r');//把每一行保存到数组中
             string B = null;
             string B1 = null;
             bool flag1 = false;
@@ -609,8 +608,7 @@ namespace SetMDIForm
                     // The file is read again here because earlier steps may have saved it, and
                     // WriteDataBuf must match the disk before it is patched.
                     content = Class1.ReadFileDataPro(GiFilePathName);
-                    string Info1 = content;
-                    WriteDataBuf = Info1.Split('\r');
+                    WriteDataBuf = content.Split('\r');
                     // Each channel's line 514 + channelIndex * 2 holds this field in the two hex characters
                     // at column 25. The rest of the line is kept around it, which assumes a line
                     // length of 39.
@@ -701,8 +699,7 @@ namespace SetMDIForm
                     }
                     string d1 = null;
                     content = Class1.ReadFileDataPro(GiFilePathName);
-                    string Info1 = content;
-                    WriteDataBuf = Info1.Split('\r');
+                    WriteDataBuf = content.Split('\r');
                     d1 = WriteDataBuf[514 + channelIndex * 2];
                     d1 = d1.Substring(27, 2);
                     d1 = Class1.ConvertString(d1, 16, 2);
@@ -766,8 +763,7 @@ namespace SetMDIForm
                 if (i == 7)
                 {
                     content = Class1.ReadFileDataPro(GiFilePathName);
-                    string Info1 = content;
-                    WriteDataBuf = Info1.Split('\r');
+                    WriteDataBuf = content.Split('\r');
                     string d1 = null;
                     string d = null;
                     string c;
@@ -795,8 +791,7 @@ namespace SetMDIForm
                 if (i == 8)
                 {
                     content = Class1.ReadFileDataPro(GiFilePathName);
-                    string Info1 = content;
-                    WriteDataBuf = Info1.Split('\r');
+                    WriteDataBuf = content.Split('\r');
                     string d1 = null;
                     string d = null;
                     string c;
