@@ -1,15 +1,5 @@
 using System;
-using System.IO.Ports;
-using System.Text;
 using System.Windows.Forms;
-using System.Security.Cryptography;
-using System.IO;
-using Microsoft.Win32;
-using System.Web;
-using System.Net.Sockets;
-using System.Security.AccessControl;
-using System.Diagnostics.Eventing.Reader;
-using System.Drawing.Imaging;
 
 
 namespace SetMDIForm

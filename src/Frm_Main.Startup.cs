@@ -1,4 +1,3 @@
-using Liang.LanguageLibrary;
 using System;
 using System.Drawing;
 using System.IO;

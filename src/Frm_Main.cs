@@ -1,8 +1,4 @@
 using System.IO;
-using System.Text;
-using System.Windows.Forms;
-using Liang.LanguageLibrary;
-using Microsoft.Win32;
 
 namespace SetMDIForm
 {

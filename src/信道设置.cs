@@ -1,11 +1,6 @@
 namespace SetMDIForm
 {
-    using Liang.LanguageLibrary;
     using System;
-    using System.IO.Ports;
-    using System.Runtime.CompilerServices;
-    using System.Text;
-    using System.Timers;
     using System.Windows.Forms;
 
     public partial class 信道设置 : Form
