@@ -81,7 +81,7 @@ namespace SetMDIForm
         /// <summary>
         /// Reads the settings file; its first line is the serial port name.
         /// </summary>
-        public static void GetSettingfFilePro(string path)
+        public static void GetSettingFilePro(string path)
         {
             SettingComName = File.ReadAllLines(path)[0].Trim();
         }

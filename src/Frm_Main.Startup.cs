@@ -66,7 +66,7 @@ namespace SetMDIForm
             CtrLResAllPro(sender, e);
             SettingFilePathName = dir + SettingFilePathName;
             GiFilePathName = dir + GiFilePathName;
-            Class1.GetSettingfFilePro(SettingFilePathName);
+            Class1.GetSettingFilePro(SettingFilePathName);
             Class1.GetTestDefFilePro(GiFilePathName);
             ReadFile();
             重新检测端口_Click(sender, e);
